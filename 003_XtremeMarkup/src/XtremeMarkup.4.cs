@@ -360,6 +360,36 @@ namespace XtremeMarkup {
         /// </summary>
         [DispId(0x98), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void PrintElementToDC([ComAliasName("stdole.OLE_HANDLE")] int hDC, [MarshalAs(UnmanagedType.Interface)] MarkupUIElement Element, int Left, int Top, int Width, int Height);
+
+        [DispId(-513)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint ForeColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(-513)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-513)] set; }
+
+        [DispId(-501)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BackColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(-501)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-501)] set; }
+
+        [DispId(-512)]
+        stdole.StdFont Font { [MethodImpl(MethodImplOptions.InternalCall), DispId(-512)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-512)] [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1)]
+        bool Transparent { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] set; }
+
+        [DispId(-515)]
+        [ComAliasName("stdole.OLE_HANDLE")]
+        int hWnd { [MethodImpl(MethodImplOptions.InternalCall), DispId(-515)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-515)] set; }
+
+        [DispId(-518)]
+        string Caption { [MethodImpl(MethodImplOptions.InternalCall), DispId(-518)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-518)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(24)]
+        MarkupUIElement MarkupUIElement { [MethodImpl(MethodImplOptions.InternalCall), DispId(24)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(24)] [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(13)]
+        ImageManagerIcons Icons { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(25)]
+        MarkupContext MarkupContext { [MethodImpl(MethodImplOptions.InternalCall), DispId(25)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     /// <summary>
