@@ -138,6 +138,26 @@ namespace XtremeChartControl {
     /// </summary>
     [ComImport, Guid("06D1A997-4032-42C7-AB3E-868355177DB6"), ComSourceInterfaces("XtremeChartControl._DChartControlEvents\0\0"), TypeLibType(TypeLibTypeFlags.FControl | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class ChartControlClass: _DChartControl, ChartControl, _DChartControlEvents_Event {
+        [DispId(1)]
+        public virtual extern ChartContent Content { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(-515)]
+        public virtual extern int hWnd { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+
+        [DispId(14)]
+        public virtual extern ToolTipContext ToolTipContext { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _DChartControlEvents_MouseMoveEventHandler MouseMove;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _DChartControlEvents_MouseDownEventHandler MouseDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _DChartControlEvents_MouseUpEventHandler MouseUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _DChartControlEvents_DblClickEventHandler DblClick;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _DChartControlEvents_GetPointValueEventHandler GetPointValue;
+
         /// <summary>
         /// x and y are pixel positions, as OLE_XPOS_PIXELS and OLE_YPOS_PIXELS state.
         /// </summary>

@@ -587,6 +587,37 @@ namespace XtremeChartControl {
     [System.Runtime.InteropServices.ComImport()]
     public interface _DChartControl {
 
+        [System.Runtime.InteropServices.DispId(1)]
+        ChartContent Content {
+            [System.Runtime.InteropServices.DispId(1)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [System.Runtime.InteropServices.DispId(1)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(-515)]
+        int hWnd {
+            [System.Runtime.InteropServices.DispId(-515)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispId(-515)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(14)]
+        ToolTipContext ToolTipContext {
+            [System.Runtime.InteropServices.DispId(14)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
         /// <summary>
         /// x and y are pixel positions in the control (OLE_XPOS/YPOS_PIXELS); the result is the
         /// element found at that point.

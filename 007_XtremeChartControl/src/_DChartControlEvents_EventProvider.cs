@@ -376,9 +376,9 @@ namespace XtremeChartControl
 		}
 		public void Dispose()
 		{
-			// Finalize runs the cleanup now, and SuppressFinalize then keeps the garbage collector
+			// Teardown runs the cleanup now, and SuppressFinalize then keeps the garbage collector
 			// from calling the finalizer for this object.
-			Finalize();
+			Teardown();
 			System.GC.SuppressFinalize(this);
 		}
 	}
