@@ -12,7 +12,7 @@ namespace XtremeReportControl
     /// C# events to that dispinterface from it.
     /// </summary>
     [Guid("6A4E21AC-02D6-4998-9345-0704385A30B9"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType((short) 0x26), ComSourceInterfaces("XtremeReportControl._DTrackControlEvents\0\0")]
-    public class TrackControlClass : _DTrackControl, TrackControl, _DTrackControlEvents_Event
+    public partial class TrackControlClass : _DTrackControl, TrackControl, _DTrackControlEvents_Event
     {
         /// <summary>
         /// Each extern is routed to COM by its DispId, so members may be reordered freely but a

@@ -4576,7 +4576,18 @@ namespace XtremeReportControl
 
 		public void Dispose()
 		{
-			Finalize();
+			// Unadvises every sink still held, then releases the connection point.
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_DTrackControlEvents_SinkHelper tmp_EventSinkHelper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(tmp_EventSinkHelper.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			// Suppressing finalization after the teardown above keeps the runtime from finalizing
 			// this object again later.
 			System.GC.SuppressFinalize(this);

@@ -511,11 +511,11 @@ namespace XtremeReportControl {
         }
 
         /// <summary>
-        /// The interface passes b, c and d by reference but the delegate takes them as out
-        /// parameters, so an attached handler must assign all three and whatever the control passed
-        /// in is discarded. With no handler they go back as received.
+        /// b, c and d are out parameters, as on the interface and the delegate, so an attached
+        /// handler must assign all three. With no handler they go back empty (null, 0, 0).
         /// </summary>
-        public void TimeLineLabel(int a, ref string b, ref uint c, ref int d) {
+        public void TimeLineLabel(int a, out string b, out uint c, out int d) {
+            b = null; c = 0; d = 0;
             if (m_TimeLineLabelDelegate != null) {
                 m_TimeLineLabelDelegate(a, out b, out c, out d);
             }
