@@ -7,16 +7,16 @@ namespace AxXtremeReportControl
 
     public partial class AxReportControl : AxHost
     {
-        public event _DReportControlEvents_ItemButtonClickEventHandler ItemButtonClick;
-        public event _DReportControlEvents_PlusMinusClickEventHandler PlusMinusClick;
-        public event _DReportControlEvents_HScrollEventHandler HScroll;
-        public event _DReportControlEvents_VScrollEventHandler VScroll;
+        public event _DReportControlEvents_ItemButtonClickEventHandler ItemButtonClick { add { AddEventHandler(ref bh, value); } remove { RemoveEventHandler(ref bh, value); } }
+        public event _DReportControlEvents_PlusMinusClickEventHandler PlusMinusClick { add { AddEventHandler(ref bi, value); } remove { RemoveEventHandler(ref bi, value); } }
+        public event _DReportControlEvents_HScrollEventHandler HScroll { add { AddEventHandler(ref bj, value); } remove { RemoveEventHandler(ref bj, value); } }
+        public event _DReportControlEvents_VScrollEventHandler VScroll { add { AddEventHandler(ref bk, value); } remove { RemoveEventHandler(ref bk, value); } }
         /// <summary>
         /// Named with an Event suffix, like KeyDownEvent, KeyUpEvent and the mouse events raised
         /// below. This keeps it from hiding the GiveFeedback, KeyDown, KeyUp, MouseMove, MouseDown
         /// and MouseUp events that AxHost inherits from Control.
         /// </summary>
-        public event _DReportControlEvents_GiveFeedbackEventHandler GiveFeedbackEvent;
+        public event _DReportControlEvents_GiveFeedbackEventHandler GiveFeedbackEvent { add { AddEventHandler(ref bl, value); } remove { RemoveEventHandler(ref bl, value); } }
 
 
 	    /// <summary>
@@ -808,26 +808,26 @@ namespace AxXtremeReportControl
         /// </summary>
         internal void RaiseOnColumnClick(object sender, _DReportControlEvents_ColumnClickEvent e)
         {
-            if (ColumnClick != null)
-                ColumnClick(sender, e);
+            if (a != null)
+                a(sender, e);
         }
 
         internal void RaiseOnRowRClick(object sender, _DReportControlEvents_RowRClickEvent e)
         {
-            if (RowRClick != null)
-                RowRClick(sender, e);
+            if (b != null)
+                b(sender, e);
         }
 
         internal void RaiseOnRowDblClick(object sender, _DReportControlEvents_RowDblClickEvent e)
         {
-            if (RowDblClick != null)
-                RowDblClick(sender, e);
+            if (c != null)
+                c(sender, e);
         }
 
         internal void RaiseOnSelectionChanging(object sender, _DReportControlEvents_SelectionChangingEvent e)
         {
-            if (SelectionChanging != null)
-                SelectionChanging(sender, e);
+            if (d != null)
+                d(sender, e);
         }
 
         /// <summary>
@@ -836,38 +836,38 @@ namespace AxXtremeReportControl
         /// </summary>
         internal void RaiseOnSelectionChanged(object sender, System.EventArgs e)
         {
-            if (SelectionChanged != null)
-                SelectionChanged(sender, e);
+            if (f != null)
+                f(sender, e);
         }
 
         internal void RaiseOnKeyDownEvent(object sender, _DReportControlEvents_KeyDownEvent e)
         {
-            if (KeyDownEvent != null)
-                KeyDownEvent(sender, e);
+            if (g != null)
+                g(sender, e);
         }
 
         internal void RaiseOnKeyUpEvent(object sender, _DReportControlEvents_KeyUpEvent e)
         {
-            if (KeyUpEvent != null)
-                KeyUpEvent(sender, e);
+            if (h != null)
+                h(sender, e);
         }
 
         internal void RaiseOnItemCheck(object sender, _DReportControlEvents_ItemCheckEvent e)
         {
-            if (ItemCheck != null)
-                ItemCheck(sender, e);
+            if (i != null)
+                i(sender, e);
         }
 
         internal void RaiseOnBeforeDrawRow(object sender, _DReportControlEvents_BeforeDrawRowEvent e)
         {
-            if (BeforeDrawRow != null)
-                BeforeDrawRow(sender, e);
+            if (j != null)
+                j(sender, e);
         }
 
         internal void RaiseOnColumnOrderChanged(object sender, System.EventArgs e)
         {
-            if (ColumnOrderChanged != null)
-                ColumnOrderChanged(sender, e);
+            if (k != null)
+                k(sender, e);
         }
 
         /// <summary>
@@ -876,109 +876,109 @@ namespace AxXtremeReportControl
         /// </summary>
         internal void RaiseOnColumnOrderChangedEx(object sender, _DReportControlEvents_ColumnOrderChangedExEvent e)
         {
-            if (ColumnOrderChangedEx != null)
-                ColumnOrderChangedEx(sender, e);
+            if (l != null)
+                l(sender, e);
         }
 
         internal void RaiseOnSortOrderChanged(object sender, System.EventArgs e)
         {
-            if (SortOrderChanged != null)
-                SortOrderChanged(sender, e);
+            if (m != null)
+                m(sender, e);
         }
 
         internal void RaiseOnValueChanged(object sender, _DReportControlEvents_ValueChangedEvent e)
         {
-            if (ValueChanged != null)
-                ValueChanged(sender, e);
+            if (n != null)
+                n(sender, e);
         }
 
         
 
         internal void RaiseOnInplaceButtonDown(object sender, _DReportControlEvents_InplaceButtonDownEvent e)
         {
-            if (InplaceButtonDown != null)
-                InplaceButtonDown(sender, e);
+            if (o != null)
+                o(sender, e);
         }
 
         
 
         internal void RaiseOnMouseMoveEvent(object sender, _DReportControlEvents_MouseMoveEvent e)
         {
-            if (MouseMoveEvent != null)
-                MouseMoveEvent(sender, e);
+            if (p != null)
+                p(sender, e);
         }
 
         internal void RaiseOnMouseDownEvent(object sender, _DReportControlEvents_MouseDownEvent e)
         {
-            if (MouseDownEvent != null)
-                MouseDownEvent(sender, e);
+            if (q != null)
+                q(sender, e);
         }
 
         internal void RaiseOnMouseUpEvent(object sender, _DReportControlEvents_MouseUpEvent e)
         {
-            if (MouseUpEvent != null)
-                MouseUpEvent(sender, e);
+            if (r != null)
+                r(sender, e);
         }
 
 
         internal void RaiseOnDrawItem(object sender, _DReportControlEvents_DrawItemEvent e)
         {
-            if (DrawItem != null)
-                DrawItem(sender, e);
+            if (s != null)
+                s(sender, e);
         }
 
         internal void RaiseOnDrawItemV(object sender, _DReportControlEvents_DrawItemVEvent e)
         {
-            if (DrawItemV != null)
-                DrawItemV(sender, e);
+            if (t != null)
+                t(sender, e);
         }
 
         internal void RaiseOnMeasureRow(object sender, _DReportControlEvents_MeasureRowEvent e)
         {
-            if (MeasureRow != null)
-                MeasureRow(sender, e);
+            if (u != null)
+                u(sender, e);
         }
 
         internal void RaiseOnMeasureRowV(object sender, _DReportControlEvents_MeasureRowVEvent e)
         {
-            if (MeasureRowV != null)
-                MeasureRowV(sender, e);
+            if (v != null)
+                v(sender, e);
         }
 
         internal void RaiseOnRowExpanded(object sender, _DReportControlEvents_RowExpandedEvent e)
         {
-            if (RowExpanded != null)
-                RowExpanded(sender, e);
+            if (w != null)
+                w(sender, e);
         }
 
         internal void RaiseOnRequestEdit(object sender, _DReportControlEvents_RequestEditEvent e)
         {
-            if (RequestEdit != null)
-                RequestEdit(sender, e);
+            if (z != null)
+                z(sender, e);
         }
 
         internal void RaiseOnRequestEditV(object sender, _DReportControlEvents_RequestEditVEvent e)
         {
-            if (RequestEditV != null)
-                RequestEditV(sender, e);
+            if (aa != null)
+                aa(sender, e);
         }
 
         internal void RaiseOnBeforeCopyToText(object sender, _DReportControlEvents_BeforeCopyToTextEvent e)
         {
-            if (BeforeCopyToText != null)
-                BeforeCopyToText(sender, e);
+            if (ab != null)
+                ab(sender, e);
         }
 
         internal void RaiseOnBeforePasteFromText(object sender, _DReportControlEvents_BeforePasteFromTextEvent e)
         {
-            if (BeforePasteFromText != null)
-                BeforePasteFromText(sender, e);
+            if (ac != null)
+                ac(sender, e);
         }
 
         internal void RaiseOnBeforePaste(object sender, _DReportControlEvents_BeforePasteEvent e)
         {
-            if (BeforePaste != null)
-                BeforePaste(sender, e);
+            if (ad != null)
+                ad(sender, e);
         }
     }
 }

@@ -818,7 +818,7 @@ namespace AxXtremeReportControl
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(240)]
-        public virtual XtremeReportControl.MarkupContext MarkupContext
+        public virtual XtremeMarkup.MarkupContext MarkupContext
         {
             get
             {

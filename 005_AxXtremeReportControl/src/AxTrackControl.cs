@@ -346,7 +346,7 @@ namespace AxXtremeReportControl
 		[Browsable(false)]
 		[DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
 		[DispId(12)]
-		public virtual XtremeReportControl.ImageManagerIcons Icons
+		public virtual XtremeMarkup.ImageManagerIcons Icons
 		{
 			get
 			{
