@@ -21,7 +21,7 @@ runner="$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/
 passed=0; failed=0; status=0
 for dll in tests/*/bin/Release/net48/*.Tests.dll; do
   log="$(mktemp)"
-  MONO_IOMAP=all xvfb-run -a mono "$runner" "$dll" -noappdomain -parallel none 2>&1 | tee "$log" || status=1
+  MONO_IOMAP=all xvfb-run -a mono "$runner" "$dll" -parallel none 2>&1 | tee "$log" || status=1
   line="$(grep -E 'Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+' "$log" | tail -1)"
   [ -n "$line" ] || { status=1; continue; }
   total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$line")

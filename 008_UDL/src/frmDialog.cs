@@ -260,6 +260,7 @@ namespace UDL {
                 c.Visible = false;
             Control page = pages[index];
             page.Location = new Point(4, 0);
+            if (page.AutoSize) page.Size = page.GetPreferredSize(Size.Empty);
             commandsContainer.Location = new Point(4, page.Bottom + 2);
             commandsContainer.Width = page.Width - 8;
             this.AutoSizeMode = AutoSizeMode.GrowAndShrink;

@@ -1,3 +1,4 @@
+using System;
 using System.Text;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -9,17 +10,21 @@ namespace UDL.Editors
 		private const short SQL_DRIVER_PROMPT = 2;
 
 		[DllImport("odbc32.dll", SetLastError=true, CharSet=CharSet.Ansi, ExactSpelling=true, EntryPoint="SQLAllocEnv")]
-		public static extern short SQLAllocEnv(ref int env);
+		public static extern short SQLAllocEnv(ref IntPtr env);
 		[DllImport("odbc32.dll", SetLastError=true, CharSet=CharSet.Ansi, ExactSpelling=true, EntryPoint="SQLAllocConnect")]
-		public static extern short SQLAllocConnect(int env, ref int lHdbc);
+		public static extern short SQLAllocConnect(IntPtr env, ref IntPtr lHdbc);
 		[DllImport("ODBC32.DLL", SetLastError=true, CharSet=CharSet.Ansi, ExactSpelling=true, EntryPoint="SQLDriverConnect")]
-		public static extern short SQLDriverConnect( int hDBC, int hWnd, string constr, short constrlen, StringBuilder buf, short buflen, ref short outlen, short prompt );
+		public static extern short SQLDriverConnect( IntPtr hDBC, IntPtr hWnd, string constr, short constrlen, StringBuilder buf, short buflen, ref short outlen, short prompt );
+		// unixODBC reads the window as a pointer to its ODBCINSTWND: a dialog plugin name of
+		// FILENAME_MAX (4096) bytes, then the parent window; all zero picks its default plugin.
+		[DllImport("odbc32.dll", SetLastError=true, CharSet=CharSet.Ansi, ExactSpelling=true, EntryPoint="SQLDriverConnect")]
+		public static extern short SQLDriverConnect( IntPtr hDBC, byte[] odbcInstWnd, string constr, short constrlen, StringBuilder buf, short buflen, ref short outlen, short prompt );
 		[DllImport("odbc32.dll", SetLastError=true, CharSet=CharSet.Ansi, ExactSpelling=true, EntryPoint="SQLFreeConnect")]
-		public static extern short SQLFreeConnect(int lHdbc);
+		public static extern short SQLFreeConnect(IntPtr lHdbc);
 		[DllImport("odbc32.dll", SetLastError=true, CharSet=CharSet.Ansi, ExactSpelling=true, EntryPoint="SQLFreeEnv")]
-		public static extern short SQLFreeEnv(int env);
+		public static extern short SQLFreeEnv(IntPtr env);
 		[DllImport("odbc32.dll", SetLastError=true, CharSet=CharSet.Ansi, ExactSpelling=true, EntryPoint="SQLDisconnect")]
-		public static extern short SQLDisconnect(int lHdbc);
+		public static extern short SQLDisconnect(IntPtr lHdbc);
 
 		
 		public static string GetODBCConnectionString(Form ownerForm)
@@ -29,8 +34,8 @@ namespace UDL.Editors
 			StringBuilder outstr = new StringBuilder(1024);
 			string s = "";
 			short sLen = 0;
-			int henv = 0;
-			int hdbc = 0;
+			IntPtr henv = IntPtr.Zero;
+			IntPtr hdbc = IntPtr.Zero;
 			short rc;
 			
 			if (SQLAllocEnv(ref henv) == 0)
@@ -39,7 +44,10 @@ namespace UDL.Editors
 				{
 					// An empty input string together with the prompt flag makes the driver manager
 					// show its data source dialog, owned by the given form.
-					rc = SQLDriverConnect(hdbc, ownerForm.Handle.ToInt32(), s, (short)s.Length, outstr, 1024, ref sLen, SQL_DRIVER_PROMPT);
+					if (Environment.OSVersion.Platform == PlatformID.Unix)
+						rc = SQLDriverConnect(hdbc, new byte[4096 + IntPtr.Size], s, (short)s.Length, outstr, 1024, ref sLen, SQL_DRIVER_PROMPT);
+					else
+						rc = SQLDriverConnect(hdbc, ownerForm.Handle, s, (short)s.Length, outstr, 1024, ref sLen, SQL_DRIVER_PROMPT);
 					// Only a return of zero opens a connection, so only then is there one to
 					// close.
 					if (rc == 0) SQLDisconnect(hdbc);
