@@ -84,7 +84,7 @@ namespace UDL.Tests
         [InlineData("MySql.Data.MySqlClient", "Port", "3307", "Port=3307", "Server=db1;Uid=bob", "Data Source", "db1", "Data Source", "db2", "db2")]
         [InlineData("Npgsql", "Database", "shop", "Database=shop", "Data Source=pg1", "Server", "pg1", "Server", "pg2", "pg2")]
         [InlineData("FirebirdSql.Data.FirebirdClient", "User", "sysdba", "User=sysdba", "Server=fb1", "Data Source", "fb1", "Data Source", "fb2", "fb2")]
-        public void Editor_edits_its_builder(string provider, string field, string typed, string typedPair,
+        public void EditorEditsItsBuilder(string provider, string field, string typed, string typedPair,
             string given, string filled, string filledText, string advanced, string advValue, string shown)
         {
             var editor = Editor(provider);
@@ -122,7 +122,7 @@ namespace UDL.Tests
         [InlineData("FirebirdSql.Data.FirebirdClient", "Context Connection=False")]
         [InlineData("System.Data.SQLite", "")]
         [InlineData("System.Data.SqlServerCe", "")]
-        public void New_builder_writes_what_has_no_default(string provider, string expected)
+        public void NewBuilderWritesWhatHasNoDefault(string provider, string expected)
         {
             Same(expected, Editor(provider).ConnectionString);
         }
@@ -137,7 +137,7 @@ namespace UDL.Tests
         [InlineData("Npgsql", "data source=pg1;LOCATION=shop;Pooling=False", "Server=pg1;Database=shop;Pooling=False")]
         [InlineData("FirebirdSql.Data.FirebirdClient", "Server=fb1;dialect=1;Charset=NONE", "Data Source=fb1;Dialect=1;Context Connection=False")]
         [InlineData("System.Data.SQLite", "Data Source=a.db;page size=1020;Version=2", "Data Source=a.db;Version=2")]
-        public void String_reads_into_the_properties(string provider, string given, string expected)
+        public void StringReadsIntoTheProperties(string provider, string given, string expected)
         {
             var editor = Editor(provider);
             string fresh = editor.ConnectionString;
@@ -154,7 +154,7 @@ namespace UDL.Tests
         /// that is no number leaves the last number.
         /// </summary>
         [Fact]
-        public void Reset_and_half_typed_numbers()
+        public void ResetAndHalfTypedNumbers()
         {
             var editor = Editor("MySql.Data.MySqlClient");
             object adv = editor.GetAdvancedPropertiesObject();
@@ -177,7 +177,7 @@ namespace UDL.Tests
         [InlineData("System.Data.OleDb", "MSDAORA")]
         [InlineData("Microsoft.ACE.OLEDB.12.0", "Microsoft.ACE.OLEDB.12.0")]
         [InlineData("SQLNCLI", "SQLNCLI")]
-        public void OleDb_editor_takes_the_provider(string provider, string oleProvider)
+        public void OleDbEditorTakesTheProvider(string provider, string oleProvider)
         {
             var editor = Editor(provider);
             editor.GetType().GetInterface("IOleDbEditor").GetMethod("SetOleProviderID").Invoke(editor, new object[] { oleProvider });
@@ -191,7 +191,7 @@ namespace UDL.Tests
         /// so the editor keeps its string.
         /// </summary>
         [Fact]
-        public void Odbc_build_without_a_dialog_keeps_the_string()
+        public void OdbcBuildWithoutADialogKeepsTheString()
         {
             var editor = Editor("System.Data.Odbc");
             using (var form = new Form())
