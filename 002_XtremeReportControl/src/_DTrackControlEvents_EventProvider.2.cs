@@ -1,5 +1,42 @@
+using System;
+using System.Threading;
+using System.Runtime.InteropServices;
 namespace XtremeReportControl
 {
+	internal sealed partial class _DTrackControlEvents_EventProvider
+	{
+		~_DTrackControlEvents_EventProvider()
+		{
+			Teardown();
+		}
+		/// <summary>
+		/// Unadvises every sink still held and releases the connection point. It also runs from
+		/// the finalizer, so a failure is swallowed rather than let out on the finalizer thread.
+		/// </summary>
+		private void Teardown()
+		{
+			bool acquireLock = false;
+			try
+			{
+				Monitor.Enter(this, ref acquireLock);
+				if(m_ConnectionPoint == null)
+					return;
+				foreach(_DTrackControlEvents_SinkHelper tmp_EventSinkHelper in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(tmp_EventSinkHelper.m_dwCookie);
+				Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+			catch(Exception)
+			{
+			}
+			finally
+			{
+				if(acquireLock)
+					Monitor.Exit(this);
+			}
+		}
+	}
 
 	/// <summary>
 	/// The events of _DTrackControlEvents_Event, each passed to the add_ and remove_ methods of the

@@ -4576,20 +4576,9 @@ namespace XtremeReportControl
 
 		public void Dispose()
 		{
-			// Unadvises every sink still held, then releases the connection point.
-			lock (this)
-			{
-				if (m_ConnectionPoint != null)
-				{
-					foreach (_DTrackControlEvents_SinkHelper tmp_EventSinkHelper in m_aEventSinkHelpers)
-						m_ConnectionPoint.Unadvise(tmp_EventSinkHelper.m_dwCookie);
-					Marshal.ReleaseComObject(m_ConnectionPoint);
-					m_ConnectionPoint = null;
-					m_aEventSinkHelpers = null;
-				}
-			}
-			// Suppressing finalization after the teardown above keeps the runtime from finalizing
-			// this object again later.
+			Teardown();
+			// Teardown has run the cleanup now; suppressing finalization keeps the finalizer from
+			// running it again later.
 			System.GC.SuppressFinalize(this);
 		}
 

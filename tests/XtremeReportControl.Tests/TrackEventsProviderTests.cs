@@ -109,9 +109,28 @@ public class TrackEventsProviderTests
         point.Fire("SelectionChanged");
         Assert.Equal(new[] { 0, 1, 1 }, new[] { first, second, selected });
 
-        // The release that follows the unadvising refuses the managed stand-in (a COM object in use).
-        Exception release = Record.Exception(() => ((IDisposable)provider).Dispose());
-        Assert.IsAssignableFrom<ArgumentException>(release);
+        // The release that follows the unadvising refuses the managed stand-in; the teardown keeps
+        // that failure in.
+        ((IDisposable)provider).Dispose();
+        Assert.Empty(point.Cookies);
+    }
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    static ConnectionPointStandIn AdviseAndDrop()
+    {
+        var provider = NewProvider(out var control);
+        provider.SliderChanged += () => { };
+        provider.SelectionChanged += () => { };
+        return control[typeof(_DTrackControlEvents)];
+    }
+
+    [Fact]
+    public void AProviderDroppedWithoutDisposeUnadvisesItsSinksOnceCollected()
+    {
+        ConnectionPointStandIn point = AdviseAndDrop();
+        Assert.Equal(2, point.Cookies.Count);
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
         Assert.Empty(point.Cookies);
     }
 }
