@@ -48,9 +48,9 @@ namespace UDL.Editors
 						rc = SQLDriverConnect(hdbc, new byte[4096 + IntPtr.Size], s, (short)s.Length, outstr, 1024, ref sLen, SQL_DRIVER_PROMPT);
 					else
 						rc = SQLDriverConnect(hdbc, ownerForm.Handle, s, (short)s.Length, outstr, 1024, ref sLen, SQL_DRIVER_PROMPT);
-					// Only a return of zero opens a connection, so only then is there one to
+					// Only a return of zero or one opens a connection, so only then is there one to
 					// close.
-					if (rc == 0) SQLDisconnect(hdbc);
+					if (rc == 0 || rc == 1) SQLDisconnect(hdbc);
 					// The connection handle is freed before the environment it was allocated from.
 					SQLFreeConnect(hdbc);
 				}
