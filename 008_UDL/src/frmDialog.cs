@@ -33,7 +33,7 @@ namespace UDL {
                 && ConnectionStringDialog.Providers[this._dialog.Provider] != null) {
                 if (IsOleDb(this._dialog.Provider)) {
                     this._activeOleProvider = !String.IsNullOrEmpty(this._dialog.ConnectionString) ?
-                        ParseOleProvider(this._dialog.ConnectionString) : defaultOleDbProvider;
+                        (ParseOleProvider(this._dialog.ConnectionString) ?? defaultOleDbProvider) : defaultOleDbProvider;
                     txOleDbProvider.Text = this._activeOleProvider.Description;
                 }
                 // The OLE DB provider must be set before LoadEditor, because LoadEditor throws

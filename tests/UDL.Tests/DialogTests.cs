@@ -218,6 +218,7 @@ namespace UDL.Tests
         [Theory]
         [InlineData(null, "UDL.Editors.OleDbAccessEditor", "OleDb provider for Jet 4.0")]
         [InlineData("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=/tmp/a.mdb", "UDL.Editors.OleDbAccessEditor", "Microsoft.Jet.OLEDB.4.0")]
+        [InlineData("Data Source=/tmp/a.mdb", "UDL.Editors.OleDbAccessEditor", "OleDb provider for Jet 4.0")]
         [InlineData("Provider=SQLOLEDB;Data Source=srv", "UDL.Editors.SqlClientEditor", "SQLOLEDB")]
         [InlineData("Provider=MSDAORA;Data Source=orcl", "UDL.Editors.OleDbEditor", "MSDAORA")]
         public void OleDb_ShowsTheOleDbPanelAndTheEditorOfItsProvider(string connectionString, string editorType, string oleDbProvider)
