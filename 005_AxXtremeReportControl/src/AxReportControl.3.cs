@@ -59,8 +59,8 @@ namespace AxXtremeReportControl
         /// </summary>
         public event _DReportControlEvents_PreviewKeyDownEventHandler PreviewKeyDownEvent
         {
-            add { AddEventHandler(ref ag, value); }
-            remove { RemoveEventHandler(ref ag, value); }
+            add { AddEventHandler(ref previewKeyDownHandler, value); }
+            remove { RemoveEventHandler(ref previewKeyDownHandler, value); }
         }
 
         /// <summary>
@@ -69,140 +69,140 @@ namespace AxXtremeReportControl
         /// </summary>
         public event _DReportControlEvents_PreviewKeyDownVEventHandler PreviewKeyDownV
         {
-            add { AddEventHandler(ref ah, value); }
-            remove { RemoveEventHandler(ref ah, value); }
+            add { AddEventHandler(ref previewKeyDownVHandler, value); }
+            remove { RemoveEventHandler(ref previewKeyDownVHandler, value); }
         }
 
         public event _DReportControlEvents_BeginDragEventHandler BeginDrag
         {
-            add { AddEventHandler(ref ai, value); }
-            remove { RemoveEventHandler(ref ai, value); }
+            add { AddEventHandler(ref beginDragHandler, value); }
+            remove { RemoveEventHandler(ref beginDragHandler, value); }
         }
 
         public event _DReportControlEvents_DropRecordsEventHandler DropRecords
         {
-            add { AddEventHandler(ref aj, value); }
-            remove { RemoveEventHandler(ref aj, value); }
+            add { AddEventHandler(ref dropRecordsHandler, value); }
+            remove { RemoveEventHandler(ref dropRecordsHandler, value); }
         }
 
         public event _DReportControlEvents_EditCanceledEventHandler EditCanceled
         {
-            add { AddEventHandler(ref ak, value); }
-            remove { RemoveEventHandler(ref ak, value); }
+            add { AddEventHandler(ref editCanceledHandler, value); }
+            remove { RemoveEventHandler(ref editCanceledHandler, value); }
         }
 
         public event _DReportControlEvents_HyperlinkClickEventHandler HyperlinkClick
         {
-            add { AddEventHandler(ref al, value); }
-            remove { RemoveEventHandler(ref al, value); }
+            add { AddEventHandler(ref hyperlinkClickHandler, value); }
+            remove { RemoveEventHandler(ref hyperlinkClickHandler, value); }
         }
 
         public event _DReportControlEvents_DrawPreviewItemEventHandler DrawPreviewItem
         {
-            add { AddEventHandler(ref am, value); }
-            remove { RemoveEventHandler(ref am, value); }
+            add { AddEventHandler(ref drawPreviewItemHandler, value); }
+            remove { RemoveEventHandler(ref drawPreviewItemHandler, value); }
         }
 
         public event _DReportControlEvents_DrawPreviewItemVEventHandler DrawPreviewItemV
         {
-            add { AddEventHandler(ref an, value); }
-            remove { RemoveEventHandler(ref an, value); }
+            add { AddEventHandler(ref drawPreviewItemVHandler, value); }
+            remove { RemoveEventHandler(ref drawPreviewItemVHandler, value); }
         }
 
         public event _DReportControlEvents_ConstraintSelectingEventHandler ConstraintSelecting
         {
-            add { AddEventHandler(ref ao, value); }
-            remove { RemoveEventHandler(ref ao, value); }
+            add { AddEventHandler(ref constraintSelectingHandler, value); }
+            remove { RemoveEventHandler(ref constraintSelectingHandler, value); }
         }
 
         public event _DReportControlEvents_OLEDragOverEventHandler OLEDragOver
         {
-            add { AddEventHandler(ref ap, value); }
-            remove { RemoveEventHandler(ref ap, value); }
+            add { AddEventHandler(ref oleDragOverHandler, value); }
+            remove { RemoveEventHandler(ref oleDragOverHandler, value); }
         }
 
         public event _DReportControlEvents_OLEDragDropEventHandler OLEDragDrop
         {
-            add { AddEventHandler(ref aq, value); }
-            remove { RemoveEventHandler(ref aq, value); }
+            add { AddEventHandler(ref oleDragDropHandler, value); }
+            remove { RemoveEventHandler(ref oleDragDropHandler, value); }
         }
 
         public event _DReportControlEvents_GetToolTipInfoEventHandler GetToolTipInfo
         {
-            add { AddEventHandler(ref ar, value); }
-            remove { RemoveEventHandler(ref ar, value); }
+            add { AddEventHandler(ref getToolTipInfoHandler, value); }
+            remove { RemoveEventHandler(ref getToolTipInfoHandler, value); }
         }
 
         public event _DReportControlEvents_RecordsDroppedEventHandler RecordsDropped
         {
-            add { AddEventHandler(ref at, value); }
-            remove { RemoveEventHandler(ref at, value); }
+            add { AddEventHandler(ref recordsDroppedHandler, value); }
+            remove { RemoveEventHandler(ref recordsDroppedHandler, value); }
         }
 
         public event _DReportControlEvents_DropRecordsExEventHandler DropRecordsEx
         {
-            add { AddEventHandler(ref au, value); }
-            remove { RemoveEventHandler(ref au, value); }
+            add { AddEventHandler(ref dropRecordsExHandler, value); }
+            remove { RemoveEventHandler(ref dropRecordsExHandler, value); }
         }
 
         public event _DReportControlEvents_FocusChangingEventHandler FocusChanging
         {
-            add { AddEventHandler(ref av, value); }
-            remove { RemoveEventHandler(ref av, value); }
+            add { AddEventHandler(ref focusChangingHandler, value); }
+            remove { RemoveEventHandler(ref focusChangingHandler, value); }
         }
 
         public event _DReportControlEvents_FocusChangingVEventHandler FocusChangingV
         {
-            add { AddEventHandler(ref aw, value); }
-            remove { RemoveEventHandler(ref aw, value); }
+            add { AddEventHandler(ref focusChangingVHandler, value); }
+            remove { RemoveEventHandler(ref focusChangingVHandler, value); }
         }
 
         public event _DReportControlEvents_DragDropCompletedEventHandler DragDropCompleted
         {
-            add { AddEventHandler(ref ax, value); }
-            remove { RemoveEventHandler(ref ax, value); }
+            add { AddEventHandler(ref dragDropCompletedHandler, value); }
+            remove { RemoveEventHandler(ref dragDropCompletedHandler, value); }
         }
 
         public event _DReportControlEvents_BeginEditEventHandler BeginEdit
         {
-            add { AddEventHandler(ref ay, value); }
-            remove { RemoveEventHandler(ref ay, value); }
+            add { AddEventHandler(ref beginEditHandler, value); }
+            remove { RemoveEventHandler(ref beginEditHandler, value); }
         }
 
         public event _DReportControlEvents_InplaceEditChangingEventHandler InplaceEditChanging
         {
-            add { AddEventHandler(ref az, value); }
-            remove { RemoveEventHandler(ref az, value); }
+            add { AddEventHandler(ref inplaceEditChangingHandler, value); }
+            remove { RemoveEventHandler(ref inplaceEditChangingHandler, value); }
         }
 
         public event _DReportControlEvents_InplaceEditChangingVEventHandler InplaceEditChangingV
         {
-            add { AddEventHandler(ref ba, value); }
-            remove { RemoveEventHandler(ref ba, value); }
+            add { AddEventHandler(ref inplaceEditChangingVHandler, value); }
+            remove { RemoveEventHandler(ref inplaceEditChangingVHandler, value); }
         }
 
         public event _DReportControlEvents_MeasurePreviewItemEventHandler MeasurePreviewItem
         {
-            add { AddEventHandler(ref bb, value); }
-            remove { RemoveEventHandler(ref bb, value); }
+            add { AddEventHandler(ref measurePreviewItemHandler, value); }
+            remove { RemoveEventHandler(ref measurePreviewItemHandler, value); }
         }
 
         public event _DReportControlEvents_MeasurePreviewItemVEventHandler MeasurePreviewItemV
         {
-            add { AddEventHandler(ref bc, value); }
-            remove { RemoveEventHandler(ref bc, value); }
+            add { AddEventHandler(ref measurePreviewItemVHandler, value); }
+            remove { RemoveEventHandler(ref measurePreviewItemVHandler, value); }
         }
 
         public event _DReportControlEvents_DragOverRecordsEventHandler DragOverRecords
         {
-            add { AddEventHandler(ref bd, value); }
-            remove { RemoveEventHandler(ref bd, value); }
+            add { AddEventHandler(ref dragOverRecordsHandler, value); }
+            remove { RemoveEventHandler(ref dragOverRecordsHandler, value); }
         }
 
         public event _DReportControlEvents_ColumnWidthChangedEventHandler ColumnWidthChanged
         {
-            add { AddEventHandler(ref be, value); }
-            remove { RemoveEventHandler(ref be, value); }
+            add { AddEventHandler(ref columnWidthChangedHandler, value); }
+            remove { RemoveEventHandler(ref columnWidthChangedHandler, value); }
         }
 
         /// <summary>
@@ -211,14 +211,14 @@ namespace AxXtremeReportControl
         /// </summary>
         public event System.EventHandler GroupOrderChanged
         {
-            add { AddEventHandler(ref bf, value); }
-            remove { RemoveEventHandler(ref bf, value); }
+            add { AddEventHandler(ref groupOrderChangedHandler, value); }
+            remove { RemoveEventHandler(ref groupOrderChangedHandler, value); }
         }
 
         public event _DReportControlEvents_GroupOrderChangedExEventHandler GroupOrderChangedEx
         {
-            add { AddEventHandler(ref bg, value); }
-            remove { RemoveEventHandler(ref bg, value); }
+            add { AddEventHandler(ref groupOrderChangedExHandler, value); }
+            remove { RemoveEventHandler(ref groupOrderChangedExHandler, value); }
         }
     }
 }

@@ -7,16 +7,16 @@ namespace AxXtremeReportControl
 
     public partial class AxReportControl : AxHost
     {
-        public event _DReportControlEvents_ItemButtonClickEventHandler ItemButtonClick { add { AddEventHandler(ref bh, value); } remove { RemoveEventHandler(ref bh, value); } }
-        public event _DReportControlEvents_PlusMinusClickEventHandler PlusMinusClick { add { AddEventHandler(ref bi, value); } remove { RemoveEventHandler(ref bi, value); } }
-        public event _DReportControlEvents_HScrollEventHandler HScroll { add { AddEventHandler(ref bj, value); } remove { RemoveEventHandler(ref bj, value); } }
-        public event _DReportControlEvents_VScrollEventHandler VScroll { add { AddEventHandler(ref bk, value); } remove { RemoveEventHandler(ref bk, value); } }
+        public event _DReportControlEvents_ItemButtonClickEventHandler ItemButtonClick { add { AddEventHandler(ref itemButtonClickHandler, value); } remove { RemoveEventHandler(ref itemButtonClickHandler, value); } }
+        public event _DReportControlEvents_PlusMinusClickEventHandler PlusMinusClick { add { AddEventHandler(ref plusMinusClickHandler, value); } remove { RemoveEventHandler(ref plusMinusClickHandler, value); } }
+        public event _DReportControlEvents_HScrollEventHandler HScroll { add { AddEventHandler(ref hScrollHandler, value); } remove { RemoveEventHandler(ref hScrollHandler, value); } }
+        public event _DReportControlEvents_VScrollEventHandler VScroll { add { AddEventHandler(ref vScrollHandler, value); } remove { RemoveEventHandler(ref vScrollHandler, value); } }
         /// <summary>
         /// Named with an Event suffix, like KeyDownEvent, KeyUpEvent and the mouse events raised
         /// below. This keeps it from hiding the GiveFeedback, KeyDown, KeyUp, MouseMove, MouseDown
         /// and MouseUp events that AxHost inherits from Control.
         /// </summary>
-        public event _DReportControlEvents_GiveFeedbackEventHandler GiveFeedbackEvent { add { AddEventHandler(ref bl, value); } remove { RemoveEventHandler(ref bl, value); } }
+        public event _DReportControlEvents_GiveFeedbackEventHandler GiveFeedbackEvent { add { AddEventHandler(ref giveFeedbackHandler, value); } remove { RemoveEventHandler(ref giveFeedbackHandler, value); } }
 
 
 	    /// <summary>
@@ -808,26 +808,26 @@ namespace AxXtremeReportControl
         /// </summary>
         internal void RaiseOnColumnClick(object sender, _DReportControlEvents_ColumnClickEvent e)
         {
-            if (a != null)
-                a(sender, e);
+            if (columnClickHandler != null)
+                columnClickHandler(sender, e);
         }
 
         internal void RaiseOnRowRClick(object sender, _DReportControlEvents_RowRClickEvent e)
         {
-            if (b != null)
-                b(sender, e);
+            if (rowRClickHandler != null)
+                rowRClickHandler(sender, e);
         }
 
         internal void RaiseOnRowDblClick(object sender, _DReportControlEvents_RowDblClickEvent e)
         {
-            if (c != null)
-                c(sender, e);
+            if (rowDblClickHandler != null)
+                rowDblClickHandler(sender, e);
         }
 
         internal void RaiseOnSelectionChanging(object sender, _DReportControlEvents_SelectionChangingEvent e)
         {
-            if (d != null)
-                d(sender, e);
+            if (selectionChangingHandler != null)
+                selectionChangingHandler(sender, e);
         }
 
         /// <summary>
@@ -836,38 +836,38 @@ namespace AxXtremeReportControl
         /// </summary>
         internal void RaiseOnSelectionChanged(object sender, System.EventArgs e)
         {
-            if (f != null)
-                f(sender, e);
+            if (selectionChangedHandler != null)
+                selectionChangedHandler(sender, e);
         }
 
         internal void RaiseOnKeyDownEvent(object sender, _DReportControlEvents_KeyDownEvent e)
         {
-            if (g != null)
-                g(sender, e);
+            if (keyDownHandler != null)
+                keyDownHandler(sender, e);
         }
 
         internal void RaiseOnKeyUpEvent(object sender, _DReportControlEvents_KeyUpEvent e)
         {
-            if (h != null)
-                h(sender, e);
+            if (keyUpHandler != null)
+                keyUpHandler(sender, e);
         }
 
         internal void RaiseOnItemCheck(object sender, _DReportControlEvents_ItemCheckEvent e)
         {
-            if (i != null)
-                i(sender, e);
+            if (itemCheckHandler != null)
+                itemCheckHandler(sender, e);
         }
 
         internal void RaiseOnBeforeDrawRow(object sender, _DReportControlEvents_BeforeDrawRowEvent e)
         {
-            if (j != null)
-                j(sender, e);
+            if (beforeDrawRowHandler != null)
+                beforeDrawRowHandler(sender, e);
         }
 
         internal void RaiseOnColumnOrderChanged(object sender, System.EventArgs e)
         {
-            if (k != null)
-                k(sender, e);
+            if (columnOrderChangedHandler != null)
+                columnOrderChangedHandler(sender, e);
         }
 
         /// <summary>
@@ -876,109 +876,109 @@ namespace AxXtremeReportControl
         /// </summary>
         internal void RaiseOnColumnOrderChangedEx(object sender, _DReportControlEvents_ColumnOrderChangedExEvent e)
         {
-            if (l != null)
-                l(sender, e);
+            if (columnOrderChangedExHandler != null)
+                columnOrderChangedExHandler(sender, e);
         }
 
         internal void RaiseOnSortOrderChanged(object sender, System.EventArgs e)
         {
-            if (m != null)
-                m(sender, e);
+            if (sortOrderChangedHandler != null)
+                sortOrderChangedHandler(sender, e);
         }
 
         internal void RaiseOnValueChanged(object sender, _DReportControlEvents_ValueChangedEvent e)
         {
-            if (n != null)
-                n(sender, e);
+            if (valueChangedHandler != null)
+                valueChangedHandler(sender, e);
         }
 
         
 
         internal void RaiseOnInplaceButtonDown(object sender, _DReportControlEvents_InplaceButtonDownEvent e)
         {
-            if (o != null)
-                o(sender, e);
+            if (inplaceButtonDownHandler != null)
+                inplaceButtonDownHandler(sender, e);
         }
 
         
 
         internal void RaiseOnMouseMoveEvent(object sender, _DReportControlEvents_MouseMoveEvent e)
         {
-            if (p != null)
-                p(sender, e);
+            if (mouseMoveHandler != null)
+                mouseMoveHandler(sender, e);
         }
 
         internal void RaiseOnMouseDownEvent(object sender, _DReportControlEvents_MouseDownEvent e)
         {
-            if (q != null)
-                q(sender, e);
+            if (mouseDownHandler != null)
+                mouseDownHandler(sender, e);
         }
 
         internal void RaiseOnMouseUpEvent(object sender, _DReportControlEvents_MouseUpEvent e)
         {
-            if (r != null)
-                r(sender, e);
+            if (mouseUpHandler != null)
+                mouseUpHandler(sender, e);
         }
 
 
         internal void RaiseOnDrawItem(object sender, _DReportControlEvents_DrawItemEvent e)
         {
-            if (s != null)
-                s(sender, e);
+            if (drawItemHandler != null)
+                drawItemHandler(sender, e);
         }
 
         internal void RaiseOnDrawItemV(object sender, _DReportControlEvents_DrawItemVEvent e)
         {
-            if (t != null)
-                t(sender, e);
+            if (drawItemVHandler != null)
+                drawItemVHandler(sender, e);
         }
 
         internal void RaiseOnMeasureRow(object sender, _DReportControlEvents_MeasureRowEvent e)
         {
-            if (u != null)
-                u(sender, e);
+            if (measureRowHandler != null)
+                measureRowHandler(sender, e);
         }
 
         internal void RaiseOnMeasureRowV(object sender, _DReportControlEvents_MeasureRowVEvent e)
         {
-            if (v != null)
-                v(sender, e);
+            if (measureRowVHandler != null)
+                measureRowVHandler(sender, e);
         }
 
         internal void RaiseOnRowExpanded(object sender, _DReportControlEvents_RowExpandedEvent e)
         {
-            if (w != null)
-                w(sender, e);
+            if (rowExpandedHandler != null)
+                rowExpandedHandler(sender, e);
         }
 
         internal void RaiseOnRequestEdit(object sender, _DReportControlEvents_RequestEditEvent e)
         {
-            if (z != null)
-                z(sender, e);
+            if (requestEditHandler != null)
+                requestEditHandler(sender, e);
         }
 
         internal void RaiseOnRequestEditV(object sender, _DReportControlEvents_RequestEditVEvent e)
         {
-            if (aa != null)
-                aa(sender, e);
+            if (requestEditVHandler != null)
+                requestEditVHandler(sender, e);
         }
 
         internal void RaiseOnBeforeCopyToText(object sender, _DReportControlEvents_BeforeCopyToTextEvent e)
         {
-            if (ab != null)
-                ab(sender, e);
+            if (beforeCopyToTextHandler != null)
+                beforeCopyToTextHandler(sender, e);
         }
 
         internal void RaiseOnBeforePasteFromText(object sender, _DReportControlEvents_BeforePasteFromTextEvent e)
         {
-            if (ac != null)
-                ac(sender, e);
+            if (beforePasteFromTextHandler != null)
+                beforePasteFromTextHandler(sender, e);
         }
 
         internal void RaiseOnBeforePaste(object sender, _DReportControlEvents_BeforePasteEvent e)
         {
-            if (ad != null)
-                ad(sender, e);
+            if (beforePasteHandler != null)
+                beforePasteHandler(sender, e);
         }
     }
 }

@@ -18,158 +18,158 @@ namespace AxXtremeReportControl {
         /// same instance, and a value one handler writes into it is seen by the handlers after it.
         /// </summary>
         internal void RaiseOnValueChanging(object sender, _DReportControlEvents_ValueChangingEvent e) {
-            if ((this.ae != null)) {
-                this.ae(sender, e);
+            if ((this.valueChangingHandler != null)) {
+                this.valueChangingHandler(sender, e);
             }
         }
         
         internal void RaiseOnValueChangingV(object sender, _DReportControlEvents_ValueChangingVEvent e) {
-            if ((this.af != null)) {
-                this.af(sender, e);
+            if ((this.valueChangingVHandler != null)) {
+                this.valueChangingVHandler(sender, e);
             }
         }
         
         internal void RaiseOnPreviewKeyDownEvent(object sender, _DReportControlEvents_PreviewKeyDownEvent e) {
-            if ((this.ag != null)) {
-                this.ag(sender, e);
+            if ((this.previewKeyDownHandler != null)) {
+                this.previewKeyDownHandler(sender, e);
             }
         }
         
         internal void RaiseOnPreviewKeyDownV(object sender, _DReportControlEvents_PreviewKeyDownVEvent e) {
-            if ((this.ah != null)) {
-                this.ah(sender, e);
+            if ((this.previewKeyDownVHandler != null)) {
+                this.previewKeyDownVHandler(sender, e);
             }
         }
         
         internal void RaiseOnBeginDrag(object sender, _DReportControlEvents_BeginDragEvent e) {
-            if ((this.ai != null)) {
-                this.ai(sender, e);
+            if ((this.beginDragHandler != null)) {
+                this.beginDragHandler(sender, e);
             }
         }
         
         internal void RaiseOnDropRecords(object sender, _DReportControlEvents_DropRecordsEvent e) {
-            if ((this.aj != null)) {
-                this.aj(sender, e);
+            if ((this.dropRecordsHandler != null)) {
+                this.dropRecordsHandler(sender, e);
             }
         }
         
         internal void RaiseOnEditCanceled(object sender, _DReportControlEvents_EditCanceledEvent e) {
-            if ((this.ak != null)) {
-                this.ak(sender, e);
+            if ((this.editCanceledHandler != null)) {
+                this.editCanceledHandler(sender, e);
             }
         }
         
         internal void RaiseOnHyperlinkClick(object sender, _DReportControlEvents_HyperlinkClickEvent e) {
-            if ((this.al != null)) {
-                this.al(sender, e);
+            if ((this.hyperlinkClickHandler != null)) {
+                this.hyperlinkClickHandler(sender, e);
             }
         }
         
         internal void RaiseOnDrawPreviewItem(object sender, _DReportControlEvents_DrawPreviewItemEvent e) {
-            if ((this.am != null)) {
-                this.am(sender, e);
+            if ((this.drawPreviewItemHandler != null)) {
+                this.drawPreviewItemHandler(sender, e);
             }
         }
         
         internal void RaiseOnDrawPreviewItemV(object sender, _DReportControlEvents_DrawPreviewItemVEvent e) {
-            if ((this.an != null)) {
-                this.an(sender, e);
+            if ((this.drawPreviewItemVHandler != null)) {
+                this.drawPreviewItemVHandler(sender, e);
             }
         }
         
         internal void RaiseOnConstraintSelecting(object sender, _DReportControlEvents_ConstraintSelectingEvent e) {
-            if ((this.ao != null)) {
-                this.ao(sender, e);
+            if ((this.constraintSelectingHandler != null)) {
+                this.constraintSelectingHandler(sender, e);
             }
         }
         
         internal void RaiseOnOLEDragOver(object sender, _DReportControlEvents_OLEDragOverEvent e) {
-            if ((this.ap != null)) {
-                this.ap(sender, e);
+            if ((this.oleDragOverHandler != null)) {
+                this.oleDragOverHandler(sender, e);
             }
         }
         
         internal void RaiseOnOLEDragDrop(object sender, _DReportControlEvents_OLEDragDropEvent e) {
-            if ((this.aq != null)) {
-                this.aq(sender, e);
+            if ((this.oleDragDropHandler != null)) {
+                this.oleDragDropHandler(sender, e);
             }
         }
         
         internal void RaiseOnGetToolTipInfo(object sender, _DReportControlEvents_GetToolTipInfoEvent e) {
-            if ((this.ar != null)) {
-                this.ar(sender, e);
+            if ((this.getToolTipInfoHandler != null)) {
+                this.getToolTipInfoHandler(sender, e);
             }
         }
         
         internal void RaiseOnRecordsDropped(object sender, _DReportControlEvents_RecordsDroppedEvent e) {
-            if ((this.at != null)) {
-                this.at(sender, e);
+            if ((this.recordsDroppedHandler != null)) {
+                this.recordsDroppedHandler(sender, e);
             }
         }
         
         internal void RaiseOnDropRecordsEx(object sender, _DReportControlEvents_DropRecordsExEvent e) {
-            if ((this.au != null)) {
-                this.au(sender, e);
+            if ((this.dropRecordsExHandler != null)) {
+                this.dropRecordsExHandler(sender, e);
             }
         }
         
         internal void RaiseOnFocusChanging(object sender, _DReportControlEvents_FocusChangingEvent e) {
-            if ((this.av != null)) {
-                this.av(sender, e);
+            if ((this.focusChangingHandler != null)) {
+                this.focusChangingHandler(sender, e);
             }
         }
         
         internal void RaiseOnFocusChangingV(object sender, _DReportControlEvents_FocusChangingVEvent e) {
-            if ((this.aw != null)) {
-                this.aw(sender, e);
+            if ((this.focusChangingVHandler != null)) {
+                this.focusChangingVHandler(sender, e);
             }
         }
         
         internal void RaiseOnDragDropCompleted(object sender, _DReportControlEvents_DragDropCompletedEvent e) {
-            if ((this.ax != null)) {
-                this.ax(sender, e);
+            if ((this.dragDropCompletedHandler != null)) {
+                this.dragDropCompletedHandler(sender, e);
             }
         }
         
         internal void RaiseOnBeginEdit(object sender, _DReportControlEvents_BeginEditEvent e) {
-            if ((this.ay != null)) {
-                this.ay(sender, e);
+            if ((this.beginEditHandler != null)) {
+                this.beginEditHandler(sender, e);
             }
         }
         
         internal void RaiseOnInplaceEditChanging(object sender, _DReportControlEvents_InplaceEditChangingEvent e) {
-            if ((this.az != null)) {
-                this.az(sender, e);
+            if ((this.inplaceEditChangingHandler != null)) {
+                this.inplaceEditChangingHandler(sender, e);
             }
         }
         
         internal void RaiseOnInplaceEditChangingV(object sender, _DReportControlEvents_InplaceEditChangingVEvent e) {
-            if ((this.ba != null)) {
-                this.ba(sender, e);
+            if ((this.inplaceEditChangingVHandler != null)) {
+                this.inplaceEditChangingVHandler(sender, e);
             }
         }
         
         internal void RaiseOnMeasurePreviewItem(object sender, _DReportControlEvents_MeasurePreviewItemEvent e) {
-            if ((this.bb != null)) {
-                this.bb(sender, e);
+            if ((this.measurePreviewItemHandler != null)) {
+                this.measurePreviewItemHandler(sender, e);
             }
         }
         
         internal void RaiseOnMeasurePreviewItemV(object sender, _DReportControlEvents_MeasurePreviewItemVEvent e) {
-            if ((this.bc != null)) {
-                this.bc(sender, e);
+            if ((this.measurePreviewItemVHandler != null)) {
+                this.measurePreviewItemVHandler(sender, e);
             }
         }
         
         internal void RaiseOnDragOverRecords(object sender, _DReportControlEvents_DragOverRecordsEvent e) {
-            if ((this.bd != null)) {
-                this.bd(sender, e);
+            if ((this.dragOverRecordsHandler != null)) {
+                this.dragOverRecordsHandler(sender, e);
             }
         }
         
         internal void RaiseOnColumnWidthChanged(object sender, _DReportControlEvents_ColumnWidthChangedEvent e) {
-            if ((this.be != null)) {
-                this.be(sender, e);
+            if ((this.columnWidthChangedHandler != null)) {
+                this.columnWidthChangedHandler(sender, e);
             }
         }
         
@@ -179,44 +179,44 @@ namespace AxXtremeReportControl {
         /// RaiseOnGroupOrderChangedEx and its argument class.
         /// </summary>
         internal void RaiseOnGroupOrderChanged(object sender, System.EventArgs e) {
-            if ((this.bf != null)) {
-                this.bf(sender, e);
+            if ((this.groupOrderChangedHandler != null)) {
+                this.groupOrderChangedHandler(sender, e);
             }
         }
         
         internal void RaiseOnGroupOrderChangedEx(object sender, _DReportControlEvents_GroupOrderChangedExEvent e) {
-            if ((this.bg != null)) {
-                this.bg(sender, e);
+            if ((this.groupOrderChangedExHandler != null)) {
+                this.groupOrderChangedExHandler(sender, e);
             }
         }
         
         internal void RaiseOnItemButtonClick(object sender, _DReportControlEvents_ItemButtonClickEvent e) {
-            if ((this.bh != null)) {
-                this.bh(sender, e);
+            if ((this.itemButtonClickHandler != null)) {
+                this.itemButtonClickHandler(sender, e);
             }
         }
         
         internal void RaiseOnPlusMinusClick(object sender, _DReportControlEvents_PlusMinusClickEvent e) {
-            if ((this.bi != null)) {
-                this.bi(sender, e);
+            if ((this.plusMinusClickHandler != null)) {
+                this.plusMinusClickHandler(sender, e);
             }
         }
         
         internal void RaiseOnHScroll(object sender, _DReportControlEvents_HScrollEvent e) {
-            if ((this.bj != null)) {
-                this.bj(sender, e);
+            if ((this.hScrollHandler != null)) {
+                this.hScrollHandler(sender, e);
             }
         }
         
         internal void RaiseOnVScroll(object sender, _DReportControlEvents_VScrollEvent e) {
-            if ((this.bk != null)) {
-                this.bk(sender, e);
+            if ((this.vScrollHandler != null)) {
+                this.vScrollHandler(sender, e);
             }
         }
         
         internal void RaiseOnGiveFeedbackEvent(object sender, _DReportControlEvents_GiveFeedbackEvent e) {
-            if ((this.bl != null)) {
-                this.bl(sender, e);
+            if ((this.giveFeedbackHandler != null)) {
+                this.giveFeedbackHandler(sender, e);
             }
         }
     }

@@ -856,7 +856,7 @@ namespace AxXtremeReportControl
                 // combined delegate, and publish it only if no other thread changed the field in
                 // the meantime. Delegates are immutable, so a lost race just retries with the
                 // newer value instead of dropping a subscription.
-                _DReportControlEvents_ColumnClickEventHandler eventHandler = a;
+                _DReportControlEvents_ColumnClickEventHandler eventHandler = columnClickHandler;
                 _DReportControlEvents_ColumnClickEventHandler eventHandlerT;
                 do
                 {
@@ -868,14 +868,14 @@ namespace AxXtremeReportControl
                     // CompareExchange returns the value the field held before the call. If that
                     // differs from the snapshot taken for this attempt, another add or remove
                     // happened concurrently, so the loop runs again from that returned value.
-                    eventHandler = System.Threading.Interlocked.CompareExchange<_DReportControlEvents_ColumnClickEventHandler>(ref a, eventHandlerT2, eventHandlerT);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DReportControlEvents_ColumnClickEventHandler>(ref columnClickHandler, eventHandlerT2, eventHandlerT);
                 } while (eventHandler != eventHandlerT);
             }
             remove
             {
                 // Unsubscribes with the same compare-and-swap retry used by add, so concurrent add
                 // and remove calls cannot overwrite each other's change.
-                _DReportControlEvents_ColumnClickEventHandler eventHandler = a;
+                _DReportControlEvents_ColumnClickEventHandler eventHandler = columnClickHandler;
                 _DReportControlEvents_ColumnClickEventHandler eventHandlerT;
                 do
                 {
@@ -884,7 +884,7 @@ namespace AxXtremeReportControl
                     // unchanged when the handler is not present. Removing the only handler yields
                     // null, which leaves the event with no subscribers.
                     _DReportControlEvents_ColumnClickEventHandler eventHandlerT2 = (_DReportControlEvents_ColumnClickEventHandler) System.Delegate.Remove(eventHandlerT, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<_DReportControlEvents_ColumnClickEventHandler>(ref a, eventHandlerT2, eventHandlerT);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DReportControlEvents_ColumnClickEventHandler>(ref columnClickHandler, eventHandlerT2, eventHandlerT);
                 } while (eventHandler != eventHandlerT);
            }
         }
@@ -896,7 +896,7 @@ namespace AxXtremeReportControl
                 // Same lock-free subscribe pattern as ColumnClick, but applied to the field for
                 // right-clicks on rows. Keep both events on this retry loop so that a subscription
                 // is never lost under contention.
-                _DReportControlEvents_RowRClickEventHandler eventHandler = b;
+                _DReportControlEvents_RowRClickEventHandler eventHandler = rowRClickHandler;
                 _DReportControlEvents_RowRClickEventHandler eventHandlerT;
                 do
                 {
@@ -905,14 +905,14 @@ namespace AxXtremeReportControl
                     // The loop ends only when the swap saw exactly the snapshot it combined from.
                     // That guarantees the published list includes every handler that was added
                     // concurrently.
-                    eventHandler = System.Threading.Interlocked.CompareExchange<_DReportControlEvents_RowRClickEventHandler>(ref b, eventHandlerT2, eventHandlerT);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DReportControlEvents_RowRClickEventHandler>(ref rowRClickHandler, eventHandlerT2, eventHandlerT);
                 } while (eventHandler != eventHandlerT);
             }
             remove 
             {
                 // Lock-free unsubscribe for row right-clicks, mirroring the ColumnClick remove
                 // accessor.
-                _DReportControlEvents_RowRClickEventHandler eventHandler = b;
+                _DReportControlEvents_RowRClickEventHandler eventHandler = rowRClickHandler;
                 _DReportControlEvents_RowRClickEventHandler eventHandlerT;
                 do
                 {
@@ -920,7 +920,7 @@ namespace AxXtremeReportControl
                     // A missing handler leaves the list unchanged, so removing it is harmless.
                     // Removing the last handler stores null.
                     _DReportControlEvents_RowRClickEventHandler eventHandlerT2 = (_DReportControlEvents_RowRClickEventHandler) System.Delegate.Remove(eventHandlerT, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<_DReportControlEvents_RowRClickEventHandler>(ref b, eventHandlerT2, eventHandlerT);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DReportControlEvents_RowRClickEventHandler>(ref rowRClickHandler, eventHandlerT2, eventHandlerT);
                 } while (eventHandler != eventHandlerT);
            }
         }
