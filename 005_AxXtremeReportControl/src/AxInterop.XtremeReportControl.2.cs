@@ -13,18 +13,18 @@ namespace AxXtremeReportControl {
         public event _DTrackControlEvents_MeasurePreviewItemVEventHandler MeasurePreviewItemV {
             // Delegate += appends the handler, so handlers run in the order they were added.
             // Adding the same handler twice makes it run twice.
-            add { dk += value; }
-            remove { dk -= value; }
+            add { measurePreviewItemVHandler += value; }
+            remove { measurePreviewItemVHandler -= value; }
         }
 
         public event _DTrackControlEvents_DragOverRecordsEventHandler DragOverRecords {
-            add { dl += value; }
-            remove { dl -= value; }
+            add { dragOverRecordsHandler += value; }
+            remove { dragOverRecordsHandler -= value; }
         }
 
         public event _DTrackControlEvents_ColumnWidthChangedEventHandler ColumnWidthChanged {
-            add { dm += value; }
-            remove { dm -= value; }
+            add { columnWidthChangedHandler += value; }
+            remove { columnWidthChangedHandler -= value; }
         }
 
         /// <summary>
@@ -32,53 +32,53 @@ namespace AxXtremeReportControl {
         /// plain EventHandler signature, so the event carries no data beyond sender and EventArgs.
         /// </summary>
         public event System.EventHandler GroupOrderChanged {
-            add { dn += value; }
-            remove { dn -= value; }
+            add { groupOrderChangedHandler += value; }
+            remove { groupOrderChangedHandler -= value; }
         }
 
         public event _DTrackControlEvents_GroupOrderChangedExEventHandler GroupOrderChangedEx {
-            add { dp += value; }
-            remove { dp -= value; }
+            add { groupOrderChangedExHandler += value; }
+            remove { groupOrderChangedExHandler -= value; }
         }
 
         public event _DTrackControlEvents_ItemButtonClickEventHandler ItemButtonClick {
-            add { dq += value; }
-            remove { dq -= value; }
+            add { itemButtonClickHandler += value; }
+            remove { itemButtonClickHandler -= value; }
         }
 
         public event _DTrackControlEvents_PlusMinusClickEventHandler PlusMinusClick {
-            add { dr += value; }
-            remove { dr -= value; }
+            add { plusMinusClickHandler += value; }
+            remove { plusMinusClickHandler -= value; }
         }
 
         public event System.EventHandler SliderChanged {
-            add { ds += value; }
-            remove { ds -= value; }
+            add { sliderChangedHandler += value; }
+            remove { sliderChangedHandler -= value; }
         }
 
         public event System.EventHandler TimeLinePositionChanged {
-            add { dt += value; }
-            remove { dt -= value; }
+            add { timeLinePositionChangedHandler += value; }
+            remove { timeLinePositionChangedHandler -= value; }
         }
 
         public event _DTrackControlEvents_MarkerChangedEventHandler MarkerChanged {
-            add { du += value; }
-            remove { du -= value; }
+            add { markerChangedHandler += value; }
+            remove { markerChangedHandler -= value; }
         }
 
         public event _DTrackControlEvents_BlockChangedEventHandler BlockChanged {
-            add { dv += value; }
-            remove { dv -= value; }
+            add { blockChangedHandler += value; }
+            remove { blockChangedHandler -= value; }
         }
 
         public event System.EventHandler SelectedBlocksChanged {
-            add { dw += value; }
-            remove { dw -= value; }
+            add { selectedBlocksChangedHandler += value; }
+            remove { selectedBlocksChangedHandler -= value; }
         }
 
         public event _DTrackControlEvents_TimeLineLabelEventHandler TimeLineLabel {
-            add { dx += value; }
-            remove { dx -= value; }
+            add { timeLineLabelHandler += value; }
+            remove { timeLineLabelHandler -= value; }
         }
         
         /// <summary>

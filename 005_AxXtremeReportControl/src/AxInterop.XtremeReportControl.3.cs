@@ -159,20 +159,20 @@ namespace AxXtremeReportControl {
         /// these events.
         /// </summary>
         internal void RaiseOnColumnClick(object sender, _DTrackControlEvents_ColumnClickEvent e) {
-            if ((this.onColumnClickEvent != null)) {
-                this.onColumnClickEvent(sender, e);
+            if ((this.columnClickHandler != null)) {
+                this.columnClickHandler(sender, e);
             }
         }
 
         internal void RaiseOnRowRClick(object sender, _DTrackControlEvents_RowRClickEvent e) {
-            if ((this.onRowRClickEvent != null)) {
-                this.onRowRClickEvent(sender, e);
+            if ((this.rowRClickHandler != null)) {
+                this.rowRClickHandler(sender, e);
             }
         }
 
         internal void RaiseOnRowDblClick(object sender, _DTrackControlEvents_RowDblClickEvent e) {
-            if ((this.onRowDblClickEvent != null)) {
-                this.onRowDblClickEvent(sender, e);
+            if ((this.rowDblClickHandler != null)) {
+                this.rowDblClickHandler(sender, e);
             }
         }
 
@@ -181,32 +181,32 @@ namespace AxXtremeReportControl {
         /// argument and must read them from the control.
         /// </summary>
         internal void RaiseOnSelectionChanged(object sender, System.EventArgs e) {
-            if ((this.onSelectionChangedEvent != null)) {
-                this.onSelectionChangedEvent(sender, e);
+            if ((this.selectionChangedHandler != null)) {
+                this.selectionChangedHandler(sender, e);
             }
         }
 
         internal void RaiseOnKeyDownEvent(object sender, _DTrackControlEvents_KeyDownEvent e) {
-            if ((this.onKeyDownEventEvent != null)) {
-                this.onKeyDownEventEvent(sender, e);
+            if ((this.keyDownHandler != null)) {
+                this.keyDownHandler(sender, e);
             }
         }
 
         internal void RaiseOnKeyUpEvent(object sender, _DTrackControlEvents_KeyUpEvent e) {
-            if ((this.onKeyUpEventEvent != null)) {
-                this.onKeyUpEventEvent(sender, e);
+            if ((this.keyUpHandler != null)) {
+                this.keyUpHandler(sender, e);
             }
         }
 
         internal void RaiseOnItemCheck(object sender, _DTrackControlEvents_ItemCheckEvent e) {
-            if ((this.onItemCheckEvent != null)) {
-                this.onItemCheckEvent(sender, e);
+            if ((this.itemCheckHandler != null)) {
+                this.itemCheckHandler(sender, e);
             }
         }
 
         internal void RaiseOnBeforeDrawRow(object sender, _DTrackControlEvents_BeforeDrawRowEvent e) {
-            if ((this.onBeforeDrawRowEvent != null)) {
-                this.onBeforeDrawRowEvent(sender, e);
+            if ((this.beforeDrawRowHandler != null)) {
+                this.beforeDrawRowHandler(sender, e);
             }
         }
 
@@ -215,14 +215,14 @@ namespace AxXtremeReportControl {
         /// change together with the column and a reason value.
         /// </summary>
         internal void RaiseOnColumnOrderChanged(object sender, System.EventArgs e) {
-            if ((this.onColumnOrderChangedEvent != null)) {
-                this.onColumnOrderChangedEvent(sender, e);
+            if ((this.columnOrderChangedHandler != null)) {
+                this.columnOrderChangedHandler(sender, e);
             }
         }
 
         internal void RaiseOnColumnOrderChangedEx(object sender, _DTrackControlEvents_ColumnOrderChangedExEvent e) {
-            if ((this.onColumnOrderChangedExEvent != null)) {
-                this.onColumnOrderChangedExEvent(sender, e);
+            if ((this.columnOrderChangedExHandler != null)) {
+                this.columnOrderChangedExHandler(sender, e);
             }
         }
 
@@ -230,8 +230,8 @@ namespace AxXtremeReportControl {
         /// Sort order changes carry no data beyond System.EventArgs.
         /// </summary>
         internal void RaiseOnSortOrderChanged(object sender, System.EventArgs e) {
-            if ((this.onSortOrderChangedEvent != null)) {
-                this.onSortOrderChangedEvent(sender, e);
+            if ((this.sortOrderChangedHandler != null)) {
+                this.sortOrderChangedHandler(sender, e);
             }
         }
 
@@ -240,38 +240,38 @@ namespace AxXtremeReportControl {
         /// proposed newValue and a cancel flag.
         /// </summary>
         internal void RaiseOnValueChanged(object sender, _DTrackControlEvents_ValueChangedEvent e) {
-            if ((this.onValueChangedEvent != null)) {
-                this.onValueChangedEvent(sender, e);
+            if ((this.valueChangedHandler != null)) {
+                this.valueChangedHandler(sender, e);
             }
         }
 
         internal void RaiseOnInplaceButtonDown(object sender, _DTrackControlEvents_InplaceButtonDownEvent e) {
-            if ((this.onInplaceButtonDownEvent != null)) {
-                this.onInplaceButtonDownEvent(sender, e);
+            if ((this.inplaceButtonDownHandler != null)) {
+                this.inplaceButtonDownHandler(sender, e);
             }
         }
 
         internal void RaiseOnMouseMoveEvent(object sender, _DTrackControlEvents_MouseMoveEvent e) {
-            if ((this.onMouseMoveEventEvent != null)) {
-                this.onMouseMoveEventEvent(sender, e);
+            if ((this.mouseMoveHandler != null)) {
+                this.mouseMoveHandler(sender, e);
             }
         }
 
         internal void RaiseOnMouseDownEvent(object sender, _DTrackControlEvents_MouseDownEvent e) {
-            if ((this.onMouseDownEventEvent != null)) {
-                this.onMouseDownEventEvent(sender, e);
+            if ((this.mouseDownHandler != null)) {
+                this.mouseDownHandler(sender, e);
             }
         }
 
         internal void RaiseOnMouseUpEvent(object sender, _DTrackControlEvents_MouseUpEvent e) {
-            if ((this.onMouseUpEventEvent != null)) {
-                this.onMouseUpEventEvent(sender, e);
+            if ((this.mouseUpHandler != null)) {
+                this.mouseUpHandler(sender, e);
             }
         }
 
         internal void RaiseOnDrawItem(object sender, _DTrackControlEvents_DrawItemEvent e) {
-            if ((this.onDrawItemEvent != null)) {
-                this.onDrawItemEvent(sender, e);
+            if ((this.drawItemHandler != null)) {
+                this.drawItemHandler(sender, e);
             }
         }
 
@@ -280,68 +280,68 @@ namespace AxXtremeReportControl {
         /// twins only in typing some fields as object instead of bool, int or short.
         /// </summary>
         internal void RaiseOnDrawItemV(object sender, _DTrackControlEvents_DrawItemVEvent e) {
-            if ((this.onDrawItemVEvent != null)) {
-                this.onDrawItemVEvent(sender, e);
+            if ((this.drawItemVHandler != null)) {
+                this.drawItemVHandler(sender, e);
             }
         }
 
         internal void RaiseOnMeasureRow(object sender, _DTrackControlEvents_MeasureRowEvent e) {
-            if ((this.onMeasureRowEvent != null)) {
-                this.onMeasureRowEvent(sender, e);
+            if ((this.measureRowHandler != null)) {
+                this.measureRowHandler(sender, e);
             }
         }
 
         internal void RaiseOnMeasureRowV(object sender, _DTrackControlEvents_MeasureRowVEvent e) {
-            if ((this.onMeasureRowVEvent != null)) {
-                this.onMeasureRowVEvent(sender, e);
+            if ((this.measureRowVHandler != null)) {
+                this.measureRowVHandler(sender, e);
             }
         }
 
         internal void RaiseOnRowExpanded(object sender, _DTrackControlEvents_RowExpandedEvent e) {
-            if ((this.onRowExpandedEvent != null)) {
-                this.onRowExpandedEvent(sender, e);
+            if ((this.rowExpandedHandler != null)) {
+                this.rowExpandedHandler(sender, e);
             }
         }
 
         internal void RaiseOnRequestEdit(object sender, _DTrackControlEvents_RequestEditEvent e) {
-            if ((this.onRequestEditEvent != null)) {
-                this.onRequestEditEvent(sender, e);
+            if ((this.requestEditHandler != null)) {
+                this.requestEditHandler(sender, e);
             }
         }
 
         internal void RaiseOnRequestEditV(object sender, _DTrackControlEvents_RequestEditVEvent e) {
-            if ((this.onRequestEditVEvent != null)) {
-                this.onRequestEditVEvent(sender, e);
+            if ((this.requestEditVHandler != null)) {
+                this.requestEditVHandler(sender, e);
             }
         }
 
         internal void RaiseOnBeforeCopyToText(object sender, _DTrackControlEvents_BeforeCopyToTextEvent e) {
-            if ((this.onBeforeCopyToTextEvent != null)) {
-                this.onBeforeCopyToTextEvent(sender, e);
+            if ((this.beforeCopyToTextHandler != null)) {
+                this.beforeCopyToTextHandler(sender, e);
             }
         }
 
         internal void RaiseOnBeforePasteFromText(object sender, _DTrackControlEvents_BeforePasteFromTextEvent e) {
-            if ((this.onBeforePasteFromTextEvent != null)) {
-                this.onBeforePasteFromTextEvent(sender, e);
+            if ((this.beforePasteFromTextHandler != null)) {
+                this.beforePasteFromTextHandler(sender, e);
             }
         }
 
         internal void RaiseOnBeforePaste(object sender, _DTrackControlEvents_BeforePasteEvent e) {
-            if ((this.onBeforePasteEvent != null)) {
-                this.onBeforePasteEvent(sender, e);
+            if ((this.beforePasteHandler != null)) {
+                this.beforePasteHandler(sender, e);
             }
         }
 
         internal void RaiseOnValueChanging(object sender, _DTrackControlEvents_ValueChangingEvent e) {
-            if ((this.onValueChangingEvent != null)) {
-                this.onValueChangingEvent(sender, e);
+            if ((this.valueChangingHandler != null)) {
+                this.valueChangingHandler(sender, e);
             }
         }
 
         internal void RaiseOnValueChangingV(object sender, _DTrackControlEvents_ValueChangingVEvent e) {
-            if ((this.onValueChangingVEvent != null)) {
-                this.onValueChangingVEvent(sender, e);
+            if ((this.valueChangingVHandler != null)) {
+                this.valueChangingVHandler(sender, e);
             }
         }
 
@@ -350,20 +350,20 @@ namespace AxXtremeReportControl {
         /// not see the other.
         /// </summary>
         internal void RaiseOnPreviewKeyDownEvent(object sender, _DTrackControlEvents_PreviewKeyDownEvent e) {
-            if ((this.onPreviewKeyDownEventEvent != null)) {
-                this.onPreviewKeyDownEventEvent(sender, e);
+            if ((this.previewKeyDownHandler != null)) {
+                this.previewKeyDownHandler(sender, e);
             }
         }
 
         internal void RaiseOnPreviewKeyDownV(object sender, _DTrackControlEvents_PreviewKeyDownVEvent e) {
-            if ((this.onPreviewKeyDownVEvent != null)) {
-                this.onPreviewKeyDownVEvent(sender, e);
+            if ((this.previewKeyDownVHandler != null)) {
+                this.previewKeyDownVHandler(sender, e);
             }
         }
 
         internal void RaiseOnBeginDrag(object sender, _DTrackControlEvents_BeginDragEvent e) {
-            if ((this.onBeginDragEvent != null)) {
-                this.onBeginDragEvent(sender, e);
+            if ((this.beginDragHandler != null)) {
+                this.beginDragHandler(sender, e);
             }
         }
 
@@ -372,128 +372,128 @@ namespace AxXtremeReportControl {
         /// events, each with its own handler list and argument type.
         /// </summary>
         internal void RaiseOnDropRecords(object sender, _DTrackControlEvents_DropRecordsEvent e) {
-            if ((this.onDropRecordsEvent != null)) {
-                this.onDropRecordsEvent(sender, e);
+            if ((this.dropRecordsHandler != null)) {
+                this.dropRecordsHandler(sender, e);
             }
         }
 
         internal void RaiseOnEditCanceled(object sender, _DTrackControlEvents_EditCanceledEvent e) {
-            if ((this.onEditCanceledEvent != null)) {
-                this.onEditCanceledEvent(sender, e);
+            if ((this.editCanceledHandler != null)) {
+                this.editCanceledHandler(sender, e);
             }
         }
 
         internal void RaiseOnHyperlinkClick(object sender, _DTrackControlEvents_HyperlinkClickEvent e) {
-            if ((this.onHyperlinkClickEvent != null)) {
-                this.onHyperlinkClickEvent(sender, e);
+            if ((this.hyperlinkClickHandler != null)) {
+                this.hyperlinkClickHandler(sender, e);
             }
         }
 
         internal void RaiseOnDrawPreviewItem(object sender, _DTrackControlEvents_DrawPreviewItemEvent e) {
-            if ((this.onDrawPreviewItemEvent != null)) {
-                this.onDrawPreviewItemEvent(sender, e);
+            if ((this.drawPreviewItemHandler != null)) {
+                this.drawPreviewItemHandler(sender, e);
             }
         }
 
         internal void RaiseOnDrawPreviewItemV(object sender, _DTrackControlEvents_DrawPreviewItemVEvent e) {
-            if ((this.onDrawPreviewItemVEvent != null)) {
-                this.onDrawPreviewItemVEvent(sender, e);
+            if ((this.drawPreviewItemVHandler != null)) {
+                this.drawPreviewItemVHandler(sender, e);
             }
         }
 
         internal void RaiseOnConstraintSelecting(object sender, _DTrackControlEvents_ConstraintSelectingEvent e) {
-            if ((this.onConstraintSelectingEvent != null)) {
-                this.onConstraintSelectingEvent(sender, e);
+            if ((this.constraintSelectingHandler != null)) {
+                this.constraintSelectingHandler(sender, e);
             }
         }
 
         internal void RaiseOnOLEDragOver(object sender, _DTrackControlEvents_OLEDragOverEvent e) {
-            if ((this.onOLEDragOverEvent != null)) {
-                this.onOLEDragOverEvent(sender, e);
+            if ((this.oleDragOverHandler != null)) {
+                this.oleDragOverHandler(sender, e);
             }
         }
 
         internal void RaiseOnOLEDragDrop(object sender, _DTrackControlEvents_OLEDragDropEvent e) {
-            if ((this.onOLEDragDropEvent != null)) {
-                this.onOLEDragDropEvent(sender, e);
+            if ((this.oleDragDropHandler != null)) {
+                this.oleDragDropHandler(sender, e);
             }
         }
 
         internal void RaiseOnGetToolTipInfo(object sender, _DTrackControlEvents_GetToolTipInfoEvent e) {
-            if ((this.onGetToolTipInfoEvent != null)) {
-                this.onGetToolTipInfoEvent(sender, e);
+            if ((this.getToolTipInfoHandler != null)) {
+                this.getToolTipInfoHandler(sender, e);
             }
         }
 
         internal void RaiseOnRecordsDropped(object sender, _DTrackControlEvents_RecordsDroppedEvent e) {
-            if ((this.onRecordsDroppedEvent != null)) {
-                this.onRecordsDroppedEvent(sender, e);
+            if ((this.recordsDroppedHandler != null)) {
+                this.recordsDroppedHandler(sender, e);
             }
         }
 
         internal void RaiseOnDropRecordsEx(object sender, _DTrackControlEvents_DropRecordsExEvent e) {
-            if ((this.onDropRecordsExEvent != null)) {
-                this.onDropRecordsExEvent(sender, e);
+            if ((this.dropRecordsExHandler != null)) {
+                this.dropRecordsExHandler(sender, e);
             }
         }
 
         internal void RaiseOnFocusChanging(object sender, _DTrackControlEvents_FocusChangingEvent e) {
-            if ((this.onFocusChangingEvent != null)) {
-                this.onFocusChangingEvent(sender, e);
+            if ((this.focusChangingHandler != null)) {
+                this.focusChangingHandler(sender, e);
             }
         }
 
         internal void RaiseOnFocusChangingV(object sender, _DTrackControlEvents_FocusChangingVEvent e) {
-            if ((this.onFocusChangingVEvent != null)) {
-                this.onFocusChangingVEvent(sender, e);
+            if ((this.focusChangingVHandler != null)) {
+                this.focusChangingVHandler(sender, e);
             }
         }
 
         internal void RaiseOnDragDropCompleted(object sender, _DTrackControlEvents_DragDropCompletedEvent e) {
-            if ((this.onDragDropCompletedEvent != null)) {
-                this.onDragDropCompletedEvent(sender, e);
+            if ((this.dragDropCompletedHandler != null)) {
+                this.dragDropCompletedHandler(sender, e);
             }
         }
 
         internal void RaiseOnBeginEdit(object sender, _DTrackControlEvents_BeginEditEvent e) {
-            if ((this.onBeginEditEvent != null)) {
-                this.onBeginEditEvent(sender, e);
+            if ((this.beginEditHandler != null)) {
+                this.beginEditHandler(sender, e);
             }
         }
 
         internal void RaiseOnInplaceEditChanging(object sender, _DTrackControlEvents_InplaceEditChangingEvent e) {
-            if ((this.onInplaceEditChangingEvent != null)) {
-                this.onInplaceEditChangingEvent(sender, e);
+            if ((this.inplaceEditChangingHandler != null)) {
+                this.inplaceEditChangingHandler(sender, e);
             }
         }
 
         internal void RaiseOnInplaceEditChangingV(object sender, _DTrackControlEvents_InplaceEditChangingVEvent e) {
-            if ((this.onInplaceEditChangingVEvent != null)) {
-                this.onInplaceEditChangingVEvent(sender, e);
+            if ((this.inplaceEditChangingVHandler != null)) {
+                this.inplaceEditChangingVHandler(sender, e);
             }
         }
 
         internal void RaiseOnMeasurePreviewItem(object sender, _DTrackControlEvents_MeasurePreviewItemEvent e) {
-            if ((this.onMeasurePreviewItemEvent != null)) {
-                this.onMeasurePreviewItemEvent(sender, e);
+            if ((this.measurePreviewItemHandler != null)) {
+                this.measurePreviewItemHandler(sender, e);
             }
         }
 
         internal void RaiseOnMeasurePreviewItemV(object sender, _DTrackControlEvents_MeasurePreviewItemVEvent e) {
-            if ((this.onMeasurePreviewItemVEvent != null)) {
-                this.onMeasurePreviewItemVEvent(sender, e);
+            if ((this.measurePreviewItemVHandler != null)) {
+                this.measurePreviewItemVHandler(sender, e);
             }
         }
 
         internal void RaiseOnDragOverRecords(object sender, _DTrackControlEvents_DragOverRecordsEvent e) {
-            if ((this.onDragOverRecordsEvent != null)) {
-                this.onDragOverRecordsEvent(sender, e);
+            if ((this.dragOverRecordsHandler != null)) {
+                this.dragOverRecordsHandler(sender, e);
             }
         }
 
         internal void RaiseOnColumnWidthChanged(object sender, _DTrackControlEvents_ColumnWidthChangedEvent e) {
-            if ((this.onColumnWidthChangedEvent != null)) {
-                this.onColumnWidthChangedEvent(sender, e);
+            if ((this.columnWidthChangedHandler != null)) {
+                this.columnWidthChangedHandler(sender, e);
             }
         }
 
@@ -502,26 +502,26 @@ namespace AxXtremeReportControl {
         /// and argument type.
         /// </summary>
         internal void RaiseOnGroupOrderChanged(object sender, System.EventArgs e) {
-            if ((this.onGroupOrderChangedEvent != null)) {
-                this.onGroupOrderChangedEvent(sender, e);
+            if ((this.groupOrderChangedHandler != null)) {
+                this.groupOrderChangedHandler(sender, e);
             }
         }
 
         internal void RaiseOnGroupOrderChangedEx(object sender, _DTrackControlEvents_GroupOrderChangedExEvent e) {
-            if ((this.onGroupOrderChangedExEvent != null)) {
-                this.onGroupOrderChangedExEvent(sender, e);
+            if ((this.groupOrderChangedExHandler != null)) {
+                this.groupOrderChangedExHandler(sender, e);
             }
         }
 
         internal void RaiseOnItemButtonClick(object sender, _DTrackControlEvents_ItemButtonClickEvent e) {
-            if ((this.onItemButtonClickEvent != null)) {
-                this.onItemButtonClickEvent(sender, e);
+            if ((this.itemButtonClickHandler != null)) {
+                this.itemButtonClickHandler(sender, e);
             }
         }
 
         internal void RaiseOnPlusMinusClick(object sender, _DTrackControlEvents_PlusMinusClickEvent e) {
-            if ((this.onPlusMinusClickEvent != null)) {
-                this.onPlusMinusClickEvent(sender, e);
+            if ((this.plusMinusClickHandler != null)) {
+                this.plusMinusClickHandler(sender, e);
             }
         }
 
@@ -530,38 +530,38 @@ namespace AxXtremeReportControl {
         /// Handlers get the current values from the control.
         /// </summary>
         internal void RaiseOnSliderChanged(object sender, System.EventArgs e) {
-            if ((this.onSliderChangedEvent != null)) {
-                this.onSliderChangedEvent(sender, e);
+            if ((this.sliderChangedHandler != null)) {
+                this.sliderChangedHandler(sender, e);
             }
         }
 
         internal void RaiseOnTimeLinePositionChanged(object sender, System.EventArgs e) {
-            if ((this.onTimeLinePositionChangedEvent != null)) {
-                this.onTimeLinePositionChangedEvent(sender, e);
+            if ((this.timeLinePositionChangedHandler != null)) {
+                this.timeLinePositionChangedHandler(sender, e);
             }
         }
 
         internal void RaiseOnMarkerChanged(object sender, _DTrackControlEvents_MarkerChangedEvent e) {
-            if ((this.onMarkerChangedEvent != null)) {
-                this.onMarkerChangedEvent(sender, e);
+            if ((this.markerChangedHandler != null)) {
+                this.markerChangedHandler(sender, e);
             }
         }
 
         internal void RaiseOnBlockChanged(object sender, _DTrackControlEvents_BlockChangedEvent e) {
-            if ((this.onBlockChangedEvent != null)) {
-                this.onBlockChangedEvent(sender, e);
+            if ((this.blockChangedHandler != null)) {
+                this.blockChangedHandler(sender, e);
             }
         }
 
         internal void RaiseOnSelectedBlocksChanged(object sender, System.EventArgs e) {
-            if ((this.onSelectedBlocksChangedEvent != null)) {
-                this.onSelectedBlocksChangedEvent(sender, e);
+            if ((this.selectedBlocksChangedHandler != null)) {
+                this.selectedBlocksChangedHandler(sender, e);
             }
         }
 
         internal void RaiseOnTimeLineLabel(object sender, _DTrackControlEvents_TimeLineLabelEvent e) {
-            if ((this.onTimeLineLabelEvent != null)) {
-                this.onTimeLineLabelEvent(sender, e);
+            if ((this.timeLineLabelHandler != null)) {
+                this.timeLineLabelHandler(sender, e);
             }
         }
     }

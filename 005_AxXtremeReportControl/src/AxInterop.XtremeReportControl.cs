@@ -10,59 +10,59 @@ namespace AxXtremeReportControl {
             add {
                 // Read once before the loop. Later passes reuse the value CompareExchange
                 // returned, so the field is not read a second time.
-                _DTrackControlEvents_BeforePasteFromTextEventHandler _DTrackControlEvents_BeforePasteFromTextEventHandler1 = this.cl;
-                _DTrackControlEvents_BeforePasteFromTextEventHandler cl;
+                _DTrackControlEvents_BeforePasteFromTextEventHandler oldvalue = this.beforePasteFromTextHandler;
+                _DTrackControlEvents_BeforePasteFromTextEventHandler handler;
                 // This is a lock-free retry loop. Each pass builds a new delegate from a snapshot
                 // and publishes it only if nothing changed meanwhile. No handler added by a
                 // concurrent caller is lost, and no lock is held while handlers are combined.
                 do {
-                    cl = _DTrackControlEvents_BeforePasteFromTextEventHandler1;
+                    handler = oldvalue;
                     // Delegates are immutable, so Combine returns a new list and never alters the
                     // snapshot held by a thread that is raising the event. With no current
                     // handler, the result is just value. With a null value, the list is unchanged.
-                    _DTrackControlEvents_BeforePasteFromTextEventHandler _DTrackControlEvents_BeforePasteFromTextEventHandler2 = (_DTrackControlEvents_BeforePasteFromTextEventHandler) System.Delegate.Combine(cl, value);
+                    _DTrackControlEvents_BeforePasteFromTextEventHandler newvalue = (_DTrackControlEvents_BeforePasteFromTextEventHandler) System.Delegate.Combine(handler, value);
                     // CompareExchange writes the combined list only if the stored delegate is
                     // still the one read on this pass. It always returns what it found, so a
                     // changed value means another thread subscribed or unsubscribed in between and
                     // the loop must try again.
-                    _DTrackControlEvents_BeforePasteFromTextEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_BeforePasteFromTextEventHandler>(ref this.cl, _DTrackControlEvents_BeforePasteFromTextEventHandler2, cl);
-                } while ((object)_DTrackControlEvents_BeforePasteFromTextEventHandler1 != (object)cl);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_BeforePasteFromTextEventHandler>(ref this.beforePasteFromTextHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_BeforePasteFromTextEventHandler _DTrackControlEvents_BeforePasteFromTextEventHandler1 = this.cl;
-                _DTrackControlEvents_BeforePasteFromTextEventHandler cl;
+                _DTrackControlEvents_BeforePasteFromTextEventHandler oldvalue = this.beforePasteFromTextHandler;
+                _DTrackControlEvents_BeforePasteFromTextEventHandler handler;
                 do {
-                    cl = _DTrackControlEvents_BeforePasteFromTextEventHandler1;
+                    handler = oldvalue;
                     // Remove drops only the last matching registration. If value was never added,
                     // or is null, the list comes back unchanged and is written back as is.
                     // Removing the only handler leaves null, meaning no subscribers.
-                    _DTrackControlEvents_BeforePasteFromTextEventHandler _DTrackControlEvents_BeforePasteFromTextEventHandler2 = (_DTrackControlEvents_BeforePasteFromTextEventHandler) System.Delegate.Remove(cl, value);
+                    _DTrackControlEvents_BeforePasteFromTextEventHandler newvalue = (_DTrackControlEvents_BeforePasteFromTextEventHandler) System.Delegate.Remove(handler, value);
                     // Same retry rule as adding. A removal that races with another add or remove
                     // is redone against the newer list rather than overwriting it.
-                    _DTrackControlEvents_BeforePasteFromTextEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_BeforePasteFromTextEventHandler>(ref this.cl, _DTrackControlEvents_BeforePasteFromTextEventHandler2, cl);
-                } while ((object)_DTrackControlEvents_BeforePasteFromTextEventHandler1 != (object)cl);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_BeforePasteFromTextEventHandler>(ref this.beforePasteFromTextHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         public event _DTrackControlEvents_BeforePasteEventHandler BeforePaste {
             add {
                 // BeforePaste uses its own stored delegate. Handlers for BeforePasteFromText and
                 // BeforePaste never mix, even though both concern pasting.
-                _DTrackControlEvents_BeforePasteEventHandler _DTrackControlEvents_BeforePasteEventHandler1 = this.cm;
-                _DTrackControlEvents_BeforePasteEventHandler cm;
+                _DTrackControlEvents_BeforePasteEventHandler oldvalue = this.beforePasteHandler;
+                _DTrackControlEvents_BeforePasteEventHandler handler;
                 do {
-                    cm = _DTrackControlEvents_BeforePasteEventHandler1;
-                    _DTrackControlEvents_BeforePasteEventHandler _DTrackControlEvents_BeforePasteEventHandler2 = (_DTrackControlEvents_BeforePasteEventHandler) System.Delegate.Combine(cm, value);
-                    _DTrackControlEvents_BeforePasteEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_BeforePasteEventHandler>(ref this.cm, _DTrackControlEvents_BeforePasteEventHandler2, cm);
-                } while ((object)_DTrackControlEvents_BeforePasteEventHandler1 != (object)cm);
+                    handler = oldvalue;
+                    _DTrackControlEvents_BeforePasteEventHandler newvalue = (_DTrackControlEvents_BeforePasteEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_BeforePasteEventHandler>(ref this.beforePasteHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_BeforePasteEventHandler _DTrackControlEvents_BeforePasteEventHandler1 = this.cm;
-                _DTrackControlEvents_BeforePasteEventHandler cm;
+                _DTrackControlEvents_BeforePasteEventHandler oldvalue = this.beforePasteHandler;
+                _DTrackControlEvents_BeforePasteEventHandler handler;
                 do {
-                    cm = _DTrackControlEvents_BeforePasteEventHandler1;
-                    _DTrackControlEvents_BeforePasteEventHandler _DTrackControlEvents_BeforePasteEventHandler2 = (_DTrackControlEvents_BeforePasteEventHandler) System.Delegate.Remove(cm, value);
-                    _DTrackControlEvents_BeforePasteEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_BeforePasteEventHandler>(ref this.cm, _DTrackControlEvents_BeforePasteEventHandler2, cm);
-                } while ((object)_DTrackControlEvents_BeforePasteEventHandler1 != (object)cm);
+                    handler = oldvalue;
+                    _DTrackControlEvents_BeforePasteEventHandler newvalue = (_DTrackControlEvents_BeforePasteEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_BeforePasteEventHandler>(ref this.beforePasteHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -71,22 +71,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_ValueChangingEventHandler ValueChanging {
             add {
-                _DTrackControlEvents_ValueChangingEventHandler _DTrackControlEvents_ValueChangingEventHandler1 = this.cn;
-                _DTrackControlEvents_ValueChangingEventHandler cn;
+                _DTrackControlEvents_ValueChangingEventHandler oldvalue = this.valueChangingHandler;
+                _DTrackControlEvents_ValueChangingEventHandler handler;
                 do {
-                    cn = _DTrackControlEvents_ValueChangingEventHandler1;
-                    _DTrackControlEvents_ValueChangingEventHandler _DTrackControlEvents_ValueChangingEventHandler2 = (_DTrackControlEvents_ValueChangingEventHandler) System.Delegate.Combine(cn, value);
-                    _DTrackControlEvents_ValueChangingEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_ValueChangingEventHandler>(ref this.cn, _DTrackControlEvents_ValueChangingEventHandler2, cn);
-                } while ((object)_DTrackControlEvents_ValueChangingEventHandler1 != (object)cn);
+                    handler = oldvalue;
+                    _DTrackControlEvents_ValueChangingEventHandler newvalue = (_DTrackControlEvents_ValueChangingEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_ValueChangingEventHandler>(ref this.valueChangingHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_ValueChangingEventHandler _DTrackControlEvents_ValueChangingEventHandler1 = this.cn;
-                _DTrackControlEvents_ValueChangingEventHandler cn;
+                _DTrackControlEvents_ValueChangingEventHandler oldvalue = this.valueChangingHandler;
+                _DTrackControlEvents_ValueChangingEventHandler handler;
                 do {
-                    cn = _DTrackControlEvents_ValueChangingEventHandler1;
-                    _DTrackControlEvents_ValueChangingEventHandler _DTrackControlEvents_ValueChangingEventHandler2 = (_DTrackControlEvents_ValueChangingEventHandler) System.Delegate.Remove(cn, value);
-                    _DTrackControlEvents_ValueChangingEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_ValueChangingEventHandler>(ref this.cn, _DTrackControlEvents_ValueChangingEventHandler2, cn);
-                } while ((object)_DTrackControlEvents_ValueChangingEventHandler1 != (object)cn);
+                    handler = oldvalue;
+                    _DTrackControlEvents_ValueChangingEventHandler newvalue = (_DTrackControlEvents_ValueChangingEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_ValueChangingEventHandler>(ref this.valueChangingHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -95,28 +95,28 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_ValueChangingVEventHandler ValueChangingV {
             add {
-                _DTrackControlEvents_ValueChangingVEventHandler _DTrackControlEvents_ValueChangingVEventHandler1 = this.co;
-                _DTrackControlEvents_ValueChangingVEventHandler co;
+                _DTrackControlEvents_ValueChangingVEventHandler oldvalue = this.valueChangingVHandler;
+                _DTrackControlEvents_ValueChangingVEventHandler handler;
                 do {
-                    co = _DTrackControlEvents_ValueChangingVEventHandler1;
-                    _DTrackControlEvents_ValueChangingVEventHandler _DTrackControlEvents_ValueChangingVEventHandler2 = (_DTrackControlEvents_ValueChangingVEventHandler) System.Delegate.Combine(co, value);
-                    _DTrackControlEvents_ValueChangingVEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_ValueChangingVEventHandler>(ref this.co, _DTrackControlEvents_ValueChangingVEventHandler2, co);
-                } while ((object)_DTrackControlEvents_ValueChangingVEventHandler1 != (object)co);
+                    handler = oldvalue;
+                    _DTrackControlEvents_ValueChangingVEventHandler newvalue = (_DTrackControlEvents_ValueChangingVEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_ValueChangingVEventHandler>(ref this.valueChangingVHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             
             remove
             {
-                _DTrackControlEvents_ValueChangingVEventHandler _DTrackControlEvents_ValueChangingVEventHandler1 = this.co;
-                _DTrackControlEvents_ValueChangingVEventHandler co;
+                _DTrackControlEvents_ValueChangingVEventHandler oldvalue = this.valueChangingVHandler;
+                _DTrackControlEvents_ValueChangingVEventHandler handler;
                 do
                 {
-                    co = _DTrackControlEvents_ValueChangingVEventHandler1;
+                    handler = oldvalue;
                     // An unmatched handler leaves the list as it was. CompareExchange then
                     // succeeds at once, so removing an unknown handler is harmless and does not
                     // throw.
-                    _DTrackControlEvents_ValueChangingVEventHandler _DTrackControlEvents_ValueChangingVEventHandler2 = (_DTrackControlEvents_ValueChangingVEventHandler)System.Delegate.Remove(co, value);
-                    _DTrackControlEvents_ValueChangingVEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_ValueChangingVEventHandler>(ref this.co, _DTrackControlEvents_ValueChangingVEventHandler2, co);
-                }while ((object)_DTrackControlEvents_ValueChangingVEventHandler1 != (object)co);
+                    _DTrackControlEvents_ValueChangingVEventHandler newvalue = (_DTrackControlEvents_ValueChangingVEventHandler)System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_ValueChangingVEventHandler>(ref this.valueChangingVHandler, newvalue, handler);
+                }while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -125,22 +125,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_PreviewKeyDownEventHandler PreviewKeyDownEvent {
             add {
-                _DTrackControlEvents_PreviewKeyDownEventHandler _DTrackControlEvents_PreviewKeyDownEventHandler1 = this.cp;
-                _DTrackControlEvents_PreviewKeyDownEventHandler cp;
+                _DTrackControlEvents_PreviewKeyDownEventHandler oldvalue = this.previewKeyDownHandler;
+                _DTrackControlEvents_PreviewKeyDownEventHandler handler;
                 do {
-                    cp = _DTrackControlEvents_PreviewKeyDownEventHandler1;
-                    _DTrackControlEvents_PreviewKeyDownEventHandler _DTrackControlEvents_PreviewKeyDownEventHandler2 = (_DTrackControlEvents_PreviewKeyDownEventHandler) System.Delegate.Combine(cp, value);
-                    _DTrackControlEvents_PreviewKeyDownEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_PreviewKeyDownEventHandler>(ref this.cp, _DTrackControlEvents_PreviewKeyDownEventHandler2, cp);
-                } while ((object)_DTrackControlEvents_PreviewKeyDownEventHandler1 != (object)cp);
+                    handler = oldvalue;
+                    _DTrackControlEvents_PreviewKeyDownEventHandler newvalue = (_DTrackControlEvents_PreviewKeyDownEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_PreviewKeyDownEventHandler>(ref this.previewKeyDownHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_PreviewKeyDownEventHandler _DTrackControlEvents_PreviewKeyDownEventHandler1 = this.cp;
-                _DTrackControlEvents_PreviewKeyDownEventHandler cp;
+                _DTrackControlEvents_PreviewKeyDownEventHandler oldvalue = this.previewKeyDownHandler;
+                _DTrackControlEvents_PreviewKeyDownEventHandler handler;
                 do {
-                    cp = _DTrackControlEvents_PreviewKeyDownEventHandler1;
-                    _DTrackControlEvents_PreviewKeyDownEventHandler _DTrackControlEvents_PreviewKeyDownEventHandler2 = (_DTrackControlEvents_PreviewKeyDownEventHandler) System.Delegate.Remove(cp, value);
-                    _DTrackControlEvents_PreviewKeyDownEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_PreviewKeyDownEventHandler>(ref this.cp, _DTrackControlEvents_PreviewKeyDownEventHandler2, cp);
-                } while ((object)_DTrackControlEvents_PreviewKeyDownEventHandler1 != (object)cp);
+                    handler = oldvalue;
+                    _DTrackControlEvents_PreviewKeyDownEventHandler newvalue = (_DTrackControlEvents_PreviewKeyDownEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_PreviewKeyDownEventHandler>(ref this.previewKeyDownHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -149,24 +149,24 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_PreviewKeyDownVEventHandler PreviewKeyDownV {
             add {
-                _DTrackControlEvents_PreviewKeyDownVEventHandler _DTrackControlEvents_PreviewKeyDownVEventHandler1 = this.cq;
-                _DTrackControlEvents_PreviewKeyDownVEventHandler cq;
+                _DTrackControlEvents_PreviewKeyDownVEventHandler oldvalue = this.previewKeyDownVHandler;
+                _DTrackControlEvents_PreviewKeyDownVEventHandler handler;
                 do {
-                    cq = _DTrackControlEvents_PreviewKeyDownVEventHandler1;
-                    _DTrackControlEvents_PreviewKeyDownVEventHandler _DTrackControlEvents_PreviewKeyDownVEventHandler2 = (_DTrackControlEvents_PreviewKeyDownVEventHandler) System.Delegate.Combine(cq, value);
-                    _DTrackControlEvents_PreviewKeyDownVEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_PreviewKeyDownVEventHandler>(ref this.cq, _DTrackControlEvents_PreviewKeyDownVEventHandler2, cq);
-                } while ((object)_DTrackControlEvents_PreviewKeyDownVEventHandler1 != (object)cq);
+                    handler = oldvalue;
+                    _DTrackControlEvents_PreviewKeyDownVEventHandler newvalue = (_DTrackControlEvents_PreviewKeyDownVEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_PreviewKeyDownVEventHandler>(ref this.previewKeyDownVHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove
             {
-                _DTrackControlEvents_PreviewKeyDownVEventHandler _DTrackControlEvents_PreviewKeyDownVEventHandler1 = this.cq;
-                _DTrackControlEvents_PreviewKeyDownVEventHandler cq;
+                _DTrackControlEvents_PreviewKeyDownVEventHandler oldvalue = this.previewKeyDownVHandler;
+                _DTrackControlEvents_PreviewKeyDownVEventHandler handler;
                 do
                 {
-                    cq = _DTrackControlEvents_PreviewKeyDownVEventHandler1;
-                    _DTrackControlEvents_PreviewKeyDownVEventHandler _DTrackControlEvents_PreviewKeyDownVEventHandler2 = (_DTrackControlEvents_PreviewKeyDownVEventHandler)System.Delegate.Remove(cq, value);
-                    _DTrackControlEvents_PreviewKeyDownVEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_PreviewKeyDownVEventHandler>(ref this.cq, _DTrackControlEvents_PreviewKeyDownVEventHandler2, cq);
-                }while ((object)_DTrackControlEvents_PreviewKeyDownVEventHandler1 != (object)cq);
+                    handler = oldvalue;
+                    _DTrackControlEvents_PreviewKeyDownVEventHandler newvalue = (_DTrackControlEvents_PreviewKeyDownVEventHandler)System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_PreviewKeyDownVEventHandler>(ref this.previewKeyDownVHandler, newvalue, handler);
+                }while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -175,22 +175,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_BeginDragEventHandler BeginDrag {
             add {
-                _DTrackControlEvents_BeginDragEventHandler _DTrackControlEvents_BeginDragEventHandler1 = this.cr;
-                _DTrackControlEvents_BeginDragEventHandler cr;
+                _DTrackControlEvents_BeginDragEventHandler oldvalue = this.beginDragHandler;
+                _DTrackControlEvents_BeginDragEventHandler handler;
                 do {
-                    cr = _DTrackControlEvents_BeginDragEventHandler1;
-                    _DTrackControlEvents_BeginDragEventHandler _DTrackControlEvents_BeginDragEventHandler2 = (_DTrackControlEvents_BeginDragEventHandler) System.Delegate.Combine(cr, value);
-                    _DTrackControlEvents_BeginDragEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_BeginDragEventHandler>(ref this.cr, _DTrackControlEvents_BeginDragEventHandler2, cr);
-                } while ((object)_DTrackControlEvents_BeginDragEventHandler1 != (object)cr);
+                    handler = oldvalue;
+                    _DTrackControlEvents_BeginDragEventHandler newvalue = (_DTrackControlEvents_BeginDragEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_BeginDragEventHandler>(ref this.beginDragHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_BeginDragEventHandler _DTrackControlEvents_BeginDragEventHandler1 = this.cr;
-                _DTrackControlEvents_BeginDragEventHandler cr;
+                _DTrackControlEvents_BeginDragEventHandler oldvalue = this.beginDragHandler;
+                _DTrackControlEvents_BeginDragEventHandler handler;
                 do {
-                    cr = _DTrackControlEvents_BeginDragEventHandler1;
-                    _DTrackControlEvents_BeginDragEventHandler _DTrackControlEvents_BeginDragEventHandler2 = (_DTrackControlEvents_BeginDragEventHandler) System.Delegate.Remove(cr, value);
-                    _DTrackControlEvents_BeginDragEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_BeginDragEventHandler>(ref this.cr, _DTrackControlEvents_BeginDragEventHandler2, cr);
-                } while ((object)_DTrackControlEvents_BeginDragEventHandler1 != (object)cr);
+                    handler = oldvalue;
+                    _DTrackControlEvents_BeginDragEventHandler newvalue = (_DTrackControlEvents_BeginDragEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_BeginDragEventHandler>(ref this.beginDragHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -199,22 +199,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_DropRecordsEventHandler DropRecords {
             add {
-                _DTrackControlEvents_DropRecordsEventHandler _DTrackControlEvents_DropRecordsEventHandler1 = this.cs;
-                _DTrackControlEvents_DropRecordsEventHandler cs;
+                _DTrackControlEvents_DropRecordsEventHandler oldvalue = this.dropRecordsHandler;
+                _DTrackControlEvents_DropRecordsEventHandler handler;
                 do {
-                    cs = _DTrackControlEvents_DropRecordsEventHandler1;
-                    _DTrackControlEvents_DropRecordsEventHandler _DTrackControlEvents_DropRecordsEventHandler2 = (_DTrackControlEvents_DropRecordsEventHandler) System.Delegate.Combine(cs, value);
-                    _DTrackControlEvents_DropRecordsEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DropRecordsEventHandler>(ref this.cs, _DTrackControlEvents_DropRecordsEventHandler2, cs);
-                } while ((object)_DTrackControlEvents_DropRecordsEventHandler1 != (object)cs);
+                    handler = oldvalue;
+                    _DTrackControlEvents_DropRecordsEventHandler newvalue = (_DTrackControlEvents_DropRecordsEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DropRecordsEventHandler>(ref this.dropRecordsHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_DropRecordsEventHandler _DTrackControlEvents_DropRecordsEventHandler1 = this.cs;
-                _DTrackControlEvents_DropRecordsEventHandler cs;
+                _DTrackControlEvents_DropRecordsEventHandler oldvalue = this.dropRecordsHandler;
+                _DTrackControlEvents_DropRecordsEventHandler handler;
                 do {
-                    cs = _DTrackControlEvents_DropRecordsEventHandler1;
-                    _DTrackControlEvents_DropRecordsEventHandler _DTrackControlEvents_DropRecordsEventHandler2 = (_DTrackControlEvents_DropRecordsEventHandler) System.Delegate.Remove(cs, value);
-                    _DTrackControlEvents_DropRecordsEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DropRecordsEventHandler>(ref this.cs, _DTrackControlEvents_DropRecordsEventHandler2, cs);
-                } while ((object)_DTrackControlEvents_DropRecordsEventHandler1 != (object)cs);
+                    handler = oldvalue;
+                    _DTrackControlEvents_DropRecordsEventHandler newvalue = (_DTrackControlEvents_DropRecordsEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DropRecordsEventHandler>(ref this.dropRecordsHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -222,22 +222,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_EditCanceledEventHandler EditCanceled {
             add {
-                _DTrackControlEvents_EditCanceledEventHandler _DTrackControlEvents_EditCanceledEventHandler1 = this.ct;
-                _DTrackControlEvents_EditCanceledEventHandler ct;
+                _DTrackControlEvents_EditCanceledEventHandler oldvalue = this.editCanceledHandler;
+                _DTrackControlEvents_EditCanceledEventHandler handler;
                 do {
-                    ct = _DTrackControlEvents_EditCanceledEventHandler1;
-                    _DTrackControlEvents_EditCanceledEventHandler _DTrackControlEvents_EditCanceledEventHandler2 = (_DTrackControlEvents_EditCanceledEventHandler) System.Delegate.Combine(ct, value);
-                    _DTrackControlEvents_EditCanceledEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_EditCanceledEventHandler>(ref this.ct, _DTrackControlEvents_EditCanceledEventHandler2, ct);
-                } while ((object)_DTrackControlEvents_EditCanceledEventHandler1 != (object)ct);
+                    handler = oldvalue;
+                    _DTrackControlEvents_EditCanceledEventHandler newvalue = (_DTrackControlEvents_EditCanceledEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_EditCanceledEventHandler>(ref this.editCanceledHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_EditCanceledEventHandler _DTrackControlEvents_EditCanceledEventHandler1 = this.ct;
-                _DTrackControlEvents_EditCanceledEventHandler ct;
+                _DTrackControlEvents_EditCanceledEventHandler oldvalue = this.editCanceledHandler;
+                _DTrackControlEvents_EditCanceledEventHandler handler;
                 do {
-                    ct = _DTrackControlEvents_EditCanceledEventHandler1;
-                    _DTrackControlEvents_EditCanceledEventHandler _DTrackControlEvents_EditCanceledEventHandler2 = (_DTrackControlEvents_EditCanceledEventHandler) System.Delegate.Remove(ct, value);
-                    _DTrackControlEvents_EditCanceledEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_EditCanceledEventHandler>(ref this.ct, _DTrackControlEvents_EditCanceledEventHandler2, ct);
-                } while ((object)_DTrackControlEvents_EditCanceledEventHandler1 != (object)ct);
+                    handler = oldvalue;
+                    _DTrackControlEvents_EditCanceledEventHandler newvalue = (_DTrackControlEvents_EditCanceledEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_EditCanceledEventHandler>(ref this.editCanceledHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -245,22 +245,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_HyperlinkClickEventHandler HyperlinkClick {
             add {
-                _DTrackControlEvents_HyperlinkClickEventHandler _DTrackControlEvents_HyperlinkClickEventHandler1 = this.cu;
-                _DTrackControlEvents_HyperlinkClickEventHandler cu;
+                _DTrackControlEvents_HyperlinkClickEventHandler oldvalue = this.hyperlinkClickHandler;
+                _DTrackControlEvents_HyperlinkClickEventHandler handler;
                 do {
-                    cu = _DTrackControlEvents_HyperlinkClickEventHandler1;
-                    _DTrackControlEvents_HyperlinkClickEventHandler _DTrackControlEvents_HyperlinkClickEventHandler2 = (_DTrackControlEvents_HyperlinkClickEventHandler) System.Delegate.Combine(cu, value);
-                    _DTrackControlEvents_HyperlinkClickEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_HyperlinkClickEventHandler>(ref this.cu, _DTrackControlEvents_HyperlinkClickEventHandler2, cu);
-                } while ((object)_DTrackControlEvents_HyperlinkClickEventHandler1 != (object)cu);
+                    handler = oldvalue;
+                    _DTrackControlEvents_HyperlinkClickEventHandler newvalue = (_DTrackControlEvents_HyperlinkClickEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_HyperlinkClickEventHandler>(ref this.hyperlinkClickHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_HyperlinkClickEventHandler _DTrackControlEvents_HyperlinkClickEventHandler1 = this.cu;
-                _DTrackControlEvents_HyperlinkClickEventHandler cu;
+                _DTrackControlEvents_HyperlinkClickEventHandler oldvalue = this.hyperlinkClickHandler;
+                _DTrackControlEvents_HyperlinkClickEventHandler handler;
                 do {
-                    cu = _DTrackControlEvents_HyperlinkClickEventHandler1;
-                    _DTrackControlEvents_HyperlinkClickEventHandler _DTrackControlEvents_HyperlinkClickEventHandler2 = (_DTrackControlEvents_HyperlinkClickEventHandler) System.Delegate.Remove(cu, value);
-                    _DTrackControlEvents_HyperlinkClickEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_HyperlinkClickEventHandler>(ref this.cu, _DTrackControlEvents_HyperlinkClickEventHandler2, cu);
-                } while ((object)_DTrackControlEvents_HyperlinkClickEventHandler1 != (object)cu);
+                    handler = oldvalue;
+                    _DTrackControlEvents_HyperlinkClickEventHandler newvalue = (_DTrackControlEvents_HyperlinkClickEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_HyperlinkClickEventHandler>(ref this.hyperlinkClickHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -269,22 +269,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_DrawPreviewItemEventHandler DrawPreviewItem {
             add {
-                _DTrackControlEvents_DrawPreviewItemEventHandler _DTrackControlEvents_DrawPreviewItemEventHandler1 = this.cv;
-                _DTrackControlEvents_DrawPreviewItemEventHandler cv;
+                _DTrackControlEvents_DrawPreviewItemEventHandler oldvalue = this.drawPreviewItemHandler;
+                _DTrackControlEvents_DrawPreviewItemEventHandler handler;
                 do {
-                    cv = _DTrackControlEvents_DrawPreviewItemEventHandler1;
-                    _DTrackControlEvents_DrawPreviewItemEventHandler _DTrackControlEvents_DrawPreviewItemEventHandler2 = (_DTrackControlEvents_DrawPreviewItemEventHandler) System.Delegate.Combine(cv, value);
-                    _DTrackControlEvents_DrawPreviewItemEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DrawPreviewItemEventHandler>(ref this.cv, _DTrackControlEvents_DrawPreviewItemEventHandler2, cv);
-                } while ((object)_DTrackControlEvents_DrawPreviewItemEventHandler1 != (object)cv);
+                    handler = oldvalue;
+                    _DTrackControlEvents_DrawPreviewItemEventHandler newvalue = (_DTrackControlEvents_DrawPreviewItemEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DrawPreviewItemEventHandler>(ref this.drawPreviewItemHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_DrawPreviewItemEventHandler _DTrackControlEvents_DrawPreviewItemEventHandler1 = this.cv;
-                _DTrackControlEvents_DrawPreviewItemEventHandler cv;
+                _DTrackControlEvents_DrawPreviewItemEventHandler oldvalue = this.drawPreviewItemHandler;
+                _DTrackControlEvents_DrawPreviewItemEventHandler handler;
                 do {
-                    cv = _DTrackControlEvents_DrawPreviewItemEventHandler1;
-                    _DTrackControlEvents_DrawPreviewItemEventHandler _DTrackControlEvents_DrawPreviewItemEventHandler2 = (_DTrackControlEvents_DrawPreviewItemEventHandler) System.Delegate.Remove(cv, value);
-                    _DTrackControlEvents_DrawPreviewItemEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DrawPreviewItemEventHandler>(ref this.cv, _DTrackControlEvents_DrawPreviewItemEventHandler2, cv);
-                } while ((object)_DTrackControlEvents_DrawPreviewItemEventHandler1 != (object)cv);
+                    handler = oldvalue;
+                    _DTrackControlEvents_DrawPreviewItemEventHandler newvalue = (_DTrackControlEvents_DrawPreviewItemEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DrawPreviewItemEventHandler>(ref this.drawPreviewItemHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -292,22 +292,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_DrawPreviewItemVEventHandler DrawPreviewItemV {
             add {
-                _DTrackControlEvents_DrawPreviewItemVEventHandler _DTrackControlEvents_DrawPreviewItemVEventHandler1 = this.cw;
-                _DTrackControlEvents_DrawPreviewItemVEventHandler cw;
+                _DTrackControlEvents_DrawPreviewItemVEventHandler oldvalue = this.drawPreviewItemVHandler;
+                _DTrackControlEvents_DrawPreviewItemVEventHandler handler;
                 do {
-                    cw = _DTrackControlEvents_DrawPreviewItemVEventHandler1;
-                    _DTrackControlEvents_DrawPreviewItemVEventHandler _DTrackControlEvents_DrawPreviewItemVEventHandler2 = (_DTrackControlEvents_DrawPreviewItemVEventHandler) System.Delegate.Combine(cw, value);
-                    _DTrackControlEvents_DrawPreviewItemVEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DrawPreviewItemVEventHandler>(ref this.cw, _DTrackControlEvents_DrawPreviewItemVEventHandler2, cw);
-                } while ((object)_DTrackControlEvents_DrawPreviewItemVEventHandler1 != (object)cw);
+                    handler = oldvalue;
+                    _DTrackControlEvents_DrawPreviewItemVEventHandler newvalue = (_DTrackControlEvents_DrawPreviewItemVEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DrawPreviewItemVEventHandler>(ref this.drawPreviewItemVHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_DrawPreviewItemVEventHandler _DTrackControlEvents_DrawPreviewItemVEventHandler1 = this.cw;
-                _DTrackControlEvents_DrawPreviewItemVEventHandler cw;
+                _DTrackControlEvents_DrawPreviewItemVEventHandler oldvalue = this.drawPreviewItemVHandler;
+                _DTrackControlEvents_DrawPreviewItemVEventHandler handler;
                 do {
-                    cw = _DTrackControlEvents_DrawPreviewItemVEventHandler1;
-                    _DTrackControlEvents_DrawPreviewItemVEventHandler _DTrackControlEvents_DrawPreviewItemVEventHandler2 = (_DTrackControlEvents_DrawPreviewItemVEventHandler) System.Delegate.Remove(cw, value);
-                    _DTrackControlEvents_DrawPreviewItemVEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DrawPreviewItemVEventHandler>(ref this.cw, _DTrackControlEvents_DrawPreviewItemVEventHandler2, cw);
-                } while ((object)_DTrackControlEvents_DrawPreviewItemVEventHandler1 != (object)cw);
+                    handler = oldvalue;
+                    _DTrackControlEvents_DrawPreviewItemVEventHandler newvalue = (_DTrackControlEvents_DrawPreviewItemVEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DrawPreviewItemVEventHandler>(ref this.drawPreviewItemVHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -315,22 +315,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_ConstraintSelectingEventHandler ConstraintSelecting {
             add {
-                _DTrackControlEvents_ConstraintSelectingEventHandler _DTrackControlEvents_ConstraintSelectingEventHandler1 = this.cx;
-                _DTrackControlEvents_ConstraintSelectingEventHandler cx;
+                _DTrackControlEvents_ConstraintSelectingEventHandler oldvalue = this.constraintSelectingHandler;
+                _DTrackControlEvents_ConstraintSelectingEventHandler handler;
                 do {
-                    cx = _DTrackControlEvents_ConstraintSelectingEventHandler1;
-                    _DTrackControlEvents_ConstraintSelectingEventHandler _DTrackControlEvents_ConstraintSelectingEventHandler2 = (_DTrackControlEvents_ConstraintSelectingEventHandler) System.Delegate.Combine(cx, value);
-                    _DTrackControlEvents_ConstraintSelectingEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_ConstraintSelectingEventHandler>(ref this.cx, _DTrackControlEvents_ConstraintSelectingEventHandler2, cx);
-                } while ((object)_DTrackControlEvents_ConstraintSelectingEventHandler1 != (object)cx);
+                    handler = oldvalue;
+                    _DTrackControlEvents_ConstraintSelectingEventHandler newvalue = (_DTrackControlEvents_ConstraintSelectingEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_ConstraintSelectingEventHandler>(ref this.constraintSelectingHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_ConstraintSelectingEventHandler _DTrackControlEvents_ConstraintSelectingEventHandler1 = this.cx;
-                _DTrackControlEvents_ConstraintSelectingEventHandler cx;
+                _DTrackControlEvents_ConstraintSelectingEventHandler oldvalue = this.constraintSelectingHandler;
+                _DTrackControlEvents_ConstraintSelectingEventHandler handler;
                 do {
-                    cx = _DTrackControlEvents_ConstraintSelectingEventHandler1;
-                    _DTrackControlEvents_ConstraintSelectingEventHandler _DTrackControlEvents_ConstraintSelectingEventHandler2 = (_DTrackControlEvents_ConstraintSelectingEventHandler) System.Delegate.Remove(cx, value);
-                    _DTrackControlEvents_ConstraintSelectingEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_ConstraintSelectingEventHandler>(ref this.cx, _DTrackControlEvents_ConstraintSelectingEventHandler2, cx);
-                } while ((object)_DTrackControlEvents_ConstraintSelectingEventHandler1 != (object)cx);
+                    handler = oldvalue;
+                    _DTrackControlEvents_ConstraintSelectingEventHandler newvalue = (_DTrackControlEvents_ConstraintSelectingEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_ConstraintSelectingEventHandler>(ref this.constraintSelectingHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -339,22 +339,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_OLEDragOverEventHandler OLEDragOver {
             add {
-                _DTrackControlEvents_OLEDragOverEventHandler _DTrackControlEvents_OLEDragOverEventHandler1 = this.cy;
-                _DTrackControlEvents_OLEDragOverEventHandler cy;
+                _DTrackControlEvents_OLEDragOverEventHandler oldvalue = this.oleDragOverHandler;
+                _DTrackControlEvents_OLEDragOverEventHandler handler;
                 do {
-                    cy = _DTrackControlEvents_OLEDragOverEventHandler1;
-                    _DTrackControlEvents_OLEDragOverEventHandler _DTrackControlEvents_OLEDragOverEventHandler2 = (_DTrackControlEvents_OLEDragOverEventHandler) System.Delegate.Combine(cy, value);
-                    _DTrackControlEvents_OLEDragOverEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_OLEDragOverEventHandler>(ref this.cy, _DTrackControlEvents_OLEDragOverEventHandler2, cy);
-                } while ((object)_DTrackControlEvents_OLEDragOverEventHandler1 != (object)cy);
+                    handler = oldvalue;
+                    _DTrackControlEvents_OLEDragOverEventHandler newvalue = (_DTrackControlEvents_OLEDragOverEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_OLEDragOverEventHandler>(ref this.oleDragOverHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_OLEDragOverEventHandler _DTrackControlEvents_OLEDragOverEventHandler1 = this.cy;
-                _DTrackControlEvents_OLEDragOverEventHandler cy;
+                _DTrackControlEvents_OLEDragOverEventHandler oldvalue = this.oleDragOverHandler;
+                _DTrackControlEvents_OLEDragOverEventHandler handler;
                 do {
-                    cy = _DTrackControlEvents_OLEDragOverEventHandler1;
-                    _DTrackControlEvents_OLEDragOverEventHandler _DTrackControlEvents_OLEDragOverEventHandler2 = (_DTrackControlEvents_OLEDragOverEventHandler) System.Delegate.Remove(cy, value);
-                    _DTrackControlEvents_OLEDragOverEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_OLEDragOverEventHandler>(ref this.cy, _DTrackControlEvents_OLEDragOverEventHandler2, cy);
-                } while ((object)_DTrackControlEvents_OLEDragOverEventHandler1 != (object)cy);
+                    handler = oldvalue;
+                    _DTrackControlEvents_OLEDragOverEventHandler newvalue = (_DTrackControlEvents_OLEDragOverEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_OLEDragOverEventHandler>(ref this.oleDragOverHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -362,22 +362,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_OLEDragDropEventHandler OLEDragDrop {
             add {
-                _DTrackControlEvents_OLEDragDropEventHandler _DTrackControlEvents_OLEDragDropEventHandler1 = this.cz;
-                _DTrackControlEvents_OLEDragDropEventHandler cz;
+                _DTrackControlEvents_OLEDragDropEventHandler oldvalue = this.oleDragDropHandler;
+                _DTrackControlEvents_OLEDragDropEventHandler handler;
                 do {
-                    cz = _DTrackControlEvents_OLEDragDropEventHandler1;
-                    _DTrackControlEvents_OLEDragDropEventHandler _DTrackControlEvents_OLEDragDropEventHandler2 = (_DTrackControlEvents_OLEDragDropEventHandler) System.Delegate.Combine(cz, value);
-                    _DTrackControlEvents_OLEDragDropEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_OLEDragDropEventHandler>(ref this.cz, _DTrackControlEvents_OLEDragDropEventHandler2, cz);
-                } while ((object)_DTrackControlEvents_OLEDragDropEventHandler1 != (object)cz);
+                    handler = oldvalue;
+                    _DTrackControlEvents_OLEDragDropEventHandler newvalue = (_DTrackControlEvents_OLEDragDropEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_OLEDragDropEventHandler>(ref this.oleDragDropHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_OLEDragDropEventHandler _DTrackControlEvents_OLEDragDropEventHandler1 = this.cz;
-                _DTrackControlEvents_OLEDragDropEventHandler cz;
+                _DTrackControlEvents_OLEDragDropEventHandler oldvalue = this.oleDragDropHandler;
+                _DTrackControlEvents_OLEDragDropEventHandler handler;
                 do {
-                    cz = _DTrackControlEvents_OLEDragDropEventHandler1;
-                    _DTrackControlEvents_OLEDragDropEventHandler _DTrackControlEvents_OLEDragDropEventHandler2 = (_DTrackControlEvents_OLEDragDropEventHandler) System.Delegate.Remove(cz, value);
-                    _DTrackControlEvents_OLEDragDropEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_OLEDragDropEventHandler>(ref this.cz, _DTrackControlEvents_OLEDragDropEventHandler2, cz);
-                } while ((object)_DTrackControlEvents_OLEDragDropEventHandler1 != (object)cz);
+                    handler = oldvalue;
+                    _DTrackControlEvents_OLEDragDropEventHandler newvalue = (_DTrackControlEvents_OLEDragDropEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_OLEDragDropEventHandler>(ref this.oleDragDropHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -385,22 +385,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_GetToolTipInfoEventHandler GetToolTipInfo {
             add {
-                _DTrackControlEvents_GetToolTipInfoEventHandler _DTrackControlEvents_GetToolTipInfoEventHandler1 = this.da;
-                _DTrackControlEvents_GetToolTipInfoEventHandler da;
+                _DTrackControlEvents_GetToolTipInfoEventHandler oldvalue = this.getToolTipInfoHandler;
+                _DTrackControlEvents_GetToolTipInfoEventHandler handler;
                 do {
-                    da = _DTrackControlEvents_GetToolTipInfoEventHandler1;
-                    _DTrackControlEvents_GetToolTipInfoEventHandler _DTrackControlEvents_GetToolTipInfoEventHandler2 = (_DTrackControlEvents_GetToolTipInfoEventHandler) System.Delegate.Combine(da, value);
-                    _DTrackControlEvents_GetToolTipInfoEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_GetToolTipInfoEventHandler>(ref this.da, _DTrackControlEvents_GetToolTipInfoEventHandler2, da);
-                } while ((object)_DTrackControlEvents_GetToolTipInfoEventHandler1 != (object)da);
+                    handler = oldvalue;
+                    _DTrackControlEvents_GetToolTipInfoEventHandler newvalue = (_DTrackControlEvents_GetToolTipInfoEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_GetToolTipInfoEventHandler>(ref this.getToolTipInfoHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_GetToolTipInfoEventHandler _DTrackControlEvents_GetToolTipInfoEventHandler1 = this.da;
-                _DTrackControlEvents_GetToolTipInfoEventHandler da;
+                _DTrackControlEvents_GetToolTipInfoEventHandler oldvalue = this.getToolTipInfoHandler;
+                _DTrackControlEvents_GetToolTipInfoEventHandler handler;
                 do {
-                    da = _DTrackControlEvents_GetToolTipInfoEventHandler1;
-                    _DTrackControlEvents_GetToolTipInfoEventHandler _DTrackControlEvents_GetToolTipInfoEventHandler2 = (_DTrackControlEvents_GetToolTipInfoEventHandler) System.Delegate.Remove(da, value);
-                    _DTrackControlEvents_GetToolTipInfoEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_GetToolTipInfoEventHandler>(ref this.da, _DTrackControlEvents_GetToolTipInfoEventHandler2, da);
-                } while ((object)_DTrackControlEvents_GetToolTipInfoEventHandler1 != (object)da);
+                    handler = oldvalue;
+                    _DTrackControlEvents_GetToolTipInfoEventHandler newvalue = (_DTrackControlEvents_GetToolTipInfoEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_GetToolTipInfoEventHandler>(ref this.getToolTipInfoHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -408,22 +408,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_RecordsDroppedEventHandler RecordsDropped {
             add {
-                _DTrackControlEvents_RecordsDroppedEventHandler _DTrackControlEvents_RecordsDroppedEventHandler1 = this.db;
-                _DTrackControlEvents_RecordsDroppedEventHandler db;
+                _DTrackControlEvents_RecordsDroppedEventHandler oldvalue = this.recordsDroppedHandler;
+                _DTrackControlEvents_RecordsDroppedEventHandler handler;
                 do {
-                    db = _DTrackControlEvents_RecordsDroppedEventHandler1;
-                    _DTrackControlEvents_RecordsDroppedEventHandler _DTrackControlEvents_RecordsDroppedEventHandler2 = (_DTrackControlEvents_RecordsDroppedEventHandler) System.Delegate.Combine(db, value);
-                    _DTrackControlEvents_RecordsDroppedEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_RecordsDroppedEventHandler>(ref this.db, _DTrackControlEvents_RecordsDroppedEventHandler2, db);
-                } while ((object)_DTrackControlEvents_RecordsDroppedEventHandler1 != (object)db);
+                    handler = oldvalue;
+                    _DTrackControlEvents_RecordsDroppedEventHandler newvalue = (_DTrackControlEvents_RecordsDroppedEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_RecordsDroppedEventHandler>(ref this.recordsDroppedHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_RecordsDroppedEventHandler _DTrackControlEvents_RecordsDroppedEventHandler1 = this.db;
-                _DTrackControlEvents_RecordsDroppedEventHandler db;
+                _DTrackControlEvents_RecordsDroppedEventHandler oldvalue = this.recordsDroppedHandler;
+                _DTrackControlEvents_RecordsDroppedEventHandler handler;
                 do {
-                    db = _DTrackControlEvents_RecordsDroppedEventHandler1;
-                    _DTrackControlEvents_RecordsDroppedEventHandler _DTrackControlEvents_RecordsDroppedEventHandler2 = (_DTrackControlEvents_RecordsDroppedEventHandler) System.Delegate.Remove(db, value);
-                    _DTrackControlEvents_RecordsDroppedEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_RecordsDroppedEventHandler>(ref this.db, _DTrackControlEvents_RecordsDroppedEventHandler2, db);
-                } while ((object)_DTrackControlEvents_RecordsDroppedEventHandler1 != (object)db);
+                    handler = oldvalue;
+                    _DTrackControlEvents_RecordsDroppedEventHandler newvalue = (_DTrackControlEvents_RecordsDroppedEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_RecordsDroppedEventHandler>(ref this.recordsDroppedHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -431,22 +431,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_DropRecordsExEventHandler DropRecordsEx {
             add {
-                _DTrackControlEvents_DropRecordsExEventHandler _DTrackControlEvents_DropRecordsExEventHandler1 = this.dc;
-                _DTrackControlEvents_DropRecordsExEventHandler dc;
+                _DTrackControlEvents_DropRecordsExEventHandler oldvalue = this.dropRecordsExHandler;
+                _DTrackControlEvents_DropRecordsExEventHandler handler;
                 do {
-                    dc = _DTrackControlEvents_DropRecordsExEventHandler1;
-                    _DTrackControlEvents_DropRecordsExEventHandler _DTrackControlEvents_DropRecordsExEventHandler2 = (_DTrackControlEvents_DropRecordsExEventHandler) System.Delegate.Combine(dc, value);
-                    _DTrackControlEvents_DropRecordsExEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DropRecordsExEventHandler>(ref this.dc, _DTrackControlEvents_DropRecordsExEventHandler2, dc);
-                } while ((object)_DTrackControlEvents_DropRecordsExEventHandler1 != (object)dc);
+                    handler = oldvalue;
+                    _DTrackControlEvents_DropRecordsExEventHandler newvalue = (_DTrackControlEvents_DropRecordsExEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DropRecordsExEventHandler>(ref this.dropRecordsExHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_DropRecordsExEventHandler _DTrackControlEvents_DropRecordsExEventHandler1 = this.dc;
-                _DTrackControlEvents_DropRecordsExEventHandler dc;
+                _DTrackControlEvents_DropRecordsExEventHandler oldvalue = this.dropRecordsExHandler;
+                _DTrackControlEvents_DropRecordsExEventHandler handler;
                 do {
-                    dc = _DTrackControlEvents_DropRecordsExEventHandler1;
-                    _DTrackControlEvents_DropRecordsExEventHandler _DTrackControlEvents_DropRecordsExEventHandler2 = (_DTrackControlEvents_DropRecordsExEventHandler) System.Delegate.Remove(dc, value);
-                    _DTrackControlEvents_DropRecordsExEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DropRecordsExEventHandler>(ref this.dc, _DTrackControlEvents_DropRecordsExEventHandler2, dc);
-                } while ((object)_DTrackControlEvents_DropRecordsExEventHandler1 != (object)dc);
+                    handler = oldvalue;
+                    _DTrackControlEvents_DropRecordsExEventHandler newvalue = (_DTrackControlEvents_DropRecordsExEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DropRecordsExEventHandler>(ref this.dropRecordsExHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -454,22 +454,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_FocusChangingEventHandler FocusChanging {
             add {
-                _DTrackControlEvents_FocusChangingEventHandler _DTrackControlEvents_FocusChangingEventHandler1 = this.dd;
-                _DTrackControlEvents_FocusChangingEventHandler dd;
+                _DTrackControlEvents_FocusChangingEventHandler oldvalue = this.focusChangingHandler;
+                _DTrackControlEvents_FocusChangingEventHandler handler;
                 do {
-                    dd = _DTrackControlEvents_FocusChangingEventHandler1;
-                    _DTrackControlEvents_FocusChangingEventHandler _DTrackControlEvents_FocusChangingEventHandler2 = (_DTrackControlEvents_FocusChangingEventHandler) System.Delegate.Combine(dd, value);
-                    _DTrackControlEvents_FocusChangingEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_FocusChangingEventHandler>(ref this.dd, _DTrackControlEvents_FocusChangingEventHandler2, dd);
-                } while ((object)_DTrackControlEvents_FocusChangingEventHandler1 != (object)dd);
+                    handler = oldvalue;
+                    _DTrackControlEvents_FocusChangingEventHandler newvalue = (_DTrackControlEvents_FocusChangingEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_FocusChangingEventHandler>(ref this.focusChangingHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_FocusChangingEventHandler _DTrackControlEvents_FocusChangingEventHandler1 = this.dd;
-                _DTrackControlEvents_FocusChangingEventHandler dd;
+                _DTrackControlEvents_FocusChangingEventHandler oldvalue = this.focusChangingHandler;
+                _DTrackControlEvents_FocusChangingEventHandler handler;
                 do {
-                    dd = _DTrackControlEvents_FocusChangingEventHandler1;
-                    _DTrackControlEvents_FocusChangingEventHandler _DTrackControlEvents_FocusChangingEventHandler2 = (_DTrackControlEvents_FocusChangingEventHandler) System.Delegate.Remove(dd, value);
-                    _DTrackControlEvents_FocusChangingEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_FocusChangingEventHandler>(ref this.dd, _DTrackControlEvents_FocusChangingEventHandler2, dd);
-                } while ((object)_DTrackControlEvents_FocusChangingEventHandler1 != (object)dd);
+                    handler = oldvalue;
+                    _DTrackControlEvents_FocusChangingEventHandler newvalue = (_DTrackControlEvents_FocusChangingEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_FocusChangingEventHandler>(ref this.focusChangingHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -477,22 +477,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_FocusChangingVEventHandler FocusChangingV {
             add {
-                _DTrackControlEvents_FocusChangingVEventHandler _DTrackControlEvents_FocusChangingVEventHandler1 = this.de;
-                _DTrackControlEvents_FocusChangingVEventHandler de;
+                _DTrackControlEvents_FocusChangingVEventHandler oldvalue = this.focusChangingVHandler;
+                _DTrackControlEvents_FocusChangingVEventHandler handler;
                 do {
-                    de = _DTrackControlEvents_FocusChangingVEventHandler1;
-                    _DTrackControlEvents_FocusChangingVEventHandler _DTrackControlEvents_FocusChangingVEventHandler2 = (_DTrackControlEvents_FocusChangingVEventHandler) System.Delegate.Combine(de, value);
-                    _DTrackControlEvents_FocusChangingVEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_FocusChangingVEventHandler>(ref this.de, _DTrackControlEvents_FocusChangingVEventHandler2, de);
-                } while ((object)_DTrackControlEvents_FocusChangingVEventHandler1 != (object)de);
+                    handler = oldvalue;
+                    _DTrackControlEvents_FocusChangingVEventHandler newvalue = (_DTrackControlEvents_FocusChangingVEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_FocusChangingVEventHandler>(ref this.focusChangingVHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_FocusChangingVEventHandler _DTrackControlEvents_FocusChangingVEventHandler1 = this.de;
-                _DTrackControlEvents_FocusChangingVEventHandler de;
+                _DTrackControlEvents_FocusChangingVEventHandler oldvalue = this.focusChangingVHandler;
+                _DTrackControlEvents_FocusChangingVEventHandler handler;
                 do {
-                    de = _DTrackControlEvents_FocusChangingVEventHandler1;
-                    _DTrackControlEvents_FocusChangingVEventHandler _DTrackControlEvents_FocusChangingVEventHandler2 = (_DTrackControlEvents_FocusChangingVEventHandler) System.Delegate.Remove(de, value);
-                    _DTrackControlEvents_FocusChangingVEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_FocusChangingVEventHandler>(ref this.de, _DTrackControlEvents_FocusChangingVEventHandler2, de);
-                } while ((object)_DTrackControlEvents_FocusChangingVEventHandler1 != (object)de);
+                    handler = oldvalue;
+                    _DTrackControlEvents_FocusChangingVEventHandler newvalue = (_DTrackControlEvents_FocusChangingVEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_FocusChangingVEventHandler>(ref this.focusChangingVHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -500,22 +500,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_DragDropCompletedEventHandler DragDropCompleted {
             add {
-                _DTrackControlEvents_DragDropCompletedEventHandler _DTrackControlEvents_DragDropCompletedEventHandler1 = this.df;
-                _DTrackControlEvents_DragDropCompletedEventHandler df;
+                _DTrackControlEvents_DragDropCompletedEventHandler oldvalue = this.dragDropCompletedHandler;
+                _DTrackControlEvents_DragDropCompletedEventHandler handler;
                 do {
-                    df = _DTrackControlEvents_DragDropCompletedEventHandler1;
-                    _DTrackControlEvents_DragDropCompletedEventHandler _DTrackControlEvents_DragDropCompletedEventHandler2 = (_DTrackControlEvents_DragDropCompletedEventHandler) System.Delegate.Combine(df, value);
-                    _DTrackControlEvents_DragDropCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DragDropCompletedEventHandler>(ref this.df, _DTrackControlEvents_DragDropCompletedEventHandler2, df);
-                } while ((object)_DTrackControlEvents_DragDropCompletedEventHandler1 != (object)df);
+                    handler = oldvalue;
+                    _DTrackControlEvents_DragDropCompletedEventHandler newvalue = (_DTrackControlEvents_DragDropCompletedEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DragDropCompletedEventHandler>(ref this.dragDropCompletedHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_DragDropCompletedEventHandler _DTrackControlEvents_DragDropCompletedEventHandler1 = this.df;
-                _DTrackControlEvents_DragDropCompletedEventHandler df;
+                _DTrackControlEvents_DragDropCompletedEventHandler oldvalue = this.dragDropCompletedHandler;
+                _DTrackControlEvents_DragDropCompletedEventHandler handler;
                 do {
-                    df = _DTrackControlEvents_DragDropCompletedEventHandler1;
-                    _DTrackControlEvents_DragDropCompletedEventHandler _DTrackControlEvents_DragDropCompletedEventHandler2 = (_DTrackControlEvents_DragDropCompletedEventHandler) System.Delegate.Remove(df, value);
-                    _DTrackControlEvents_DragDropCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DragDropCompletedEventHandler>(ref this.df, _DTrackControlEvents_DragDropCompletedEventHandler2, df);
-                } while ((object)_DTrackControlEvents_DragDropCompletedEventHandler1 != (object)df);
+                    handler = oldvalue;
+                    _DTrackControlEvents_DragDropCompletedEventHandler newvalue = (_DTrackControlEvents_DragDropCompletedEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_DragDropCompletedEventHandler>(ref this.dragDropCompletedHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -523,22 +523,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_BeginEditEventHandler BeginEdit {
             add {
-                _DTrackControlEvents_BeginEditEventHandler _DTrackControlEvents_BeginEditEventHandler1 = this.dg;
-                _DTrackControlEvents_BeginEditEventHandler dg;
+                _DTrackControlEvents_BeginEditEventHandler oldvalue = this.beginEditHandler;
+                _DTrackControlEvents_BeginEditEventHandler handler;
                 do {
-                    dg = _DTrackControlEvents_BeginEditEventHandler1;
-                    _DTrackControlEvents_BeginEditEventHandler _DTrackControlEvents_BeginEditEventHandler2 = (_DTrackControlEvents_BeginEditEventHandler) System.Delegate.Combine(dg, value);
-                    _DTrackControlEvents_BeginEditEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_BeginEditEventHandler>(ref this.dg, _DTrackControlEvents_BeginEditEventHandler2, dg);
-                } while ((object)_DTrackControlEvents_BeginEditEventHandler1 != (object)dg);
+                    handler = oldvalue;
+                    _DTrackControlEvents_BeginEditEventHandler newvalue = (_DTrackControlEvents_BeginEditEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_BeginEditEventHandler>(ref this.beginEditHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_BeginEditEventHandler _DTrackControlEvents_BeginEditEventHandler1 = this.dg;
-                _DTrackControlEvents_BeginEditEventHandler dg;
+                _DTrackControlEvents_BeginEditEventHandler oldvalue = this.beginEditHandler;
+                _DTrackControlEvents_BeginEditEventHandler handler;
                 do {
-                    dg = _DTrackControlEvents_BeginEditEventHandler1;
-                    _DTrackControlEvents_BeginEditEventHandler _DTrackControlEvents_BeginEditEventHandler2 = (_DTrackControlEvents_BeginEditEventHandler) System.Delegate.Remove(dg, value);
-                    _DTrackControlEvents_BeginEditEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_BeginEditEventHandler>(ref this.dg, _DTrackControlEvents_BeginEditEventHandler2, dg);
-                } while ((object)_DTrackControlEvents_BeginEditEventHandler1 != (object)dg);
+                    handler = oldvalue;
+                    _DTrackControlEvents_BeginEditEventHandler newvalue = (_DTrackControlEvents_BeginEditEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_BeginEditEventHandler>(ref this.beginEditHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -546,22 +546,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_InplaceEditChangingEventHandler InplaceEditChanging {
             add {
-                _DTrackControlEvents_InplaceEditChangingEventHandler _DTrackControlEvents_InplaceEditChangingEventHandler1 = this.dh;
-                _DTrackControlEvents_InplaceEditChangingEventHandler dh;
+                _DTrackControlEvents_InplaceEditChangingEventHandler oldvalue = this.inplaceEditChangingHandler;
+                _DTrackControlEvents_InplaceEditChangingEventHandler handler;
                 do {
-                    dh = _DTrackControlEvents_InplaceEditChangingEventHandler1;
-                    _DTrackControlEvents_InplaceEditChangingEventHandler _DTrackControlEvents_InplaceEditChangingEventHandler2 = (_DTrackControlEvents_InplaceEditChangingEventHandler) System.Delegate.Combine(dh, value);
-                    _DTrackControlEvents_InplaceEditChangingEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_InplaceEditChangingEventHandler>(ref this.dh, _DTrackControlEvents_InplaceEditChangingEventHandler2, dh);
-                } while ((object)_DTrackControlEvents_InplaceEditChangingEventHandler1 != (object)dh);
+                    handler = oldvalue;
+                    _DTrackControlEvents_InplaceEditChangingEventHandler newvalue = (_DTrackControlEvents_InplaceEditChangingEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_InplaceEditChangingEventHandler>(ref this.inplaceEditChangingHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_InplaceEditChangingEventHandler _DTrackControlEvents_InplaceEditChangingEventHandler1 = this.dh;
-                _DTrackControlEvents_InplaceEditChangingEventHandler dh;
+                _DTrackControlEvents_InplaceEditChangingEventHandler oldvalue = this.inplaceEditChangingHandler;
+                _DTrackControlEvents_InplaceEditChangingEventHandler handler;
                 do {
-                    dh = _DTrackControlEvents_InplaceEditChangingEventHandler1;
-                    _DTrackControlEvents_InplaceEditChangingEventHandler _DTrackControlEvents_InplaceEditChangingEventHandler2 = (_DTrackControlEvents_InplaceEditChangingEventHandler) System.Delegate.Remove(dh, value);
-                    _DTrackControlEvents_InplaceEditChangingEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_InplaceEditChangingEventHandler>(ref this.dh, _DTrackControlEvents_InplaceEditChangingEventHandler2, dh);
-                } while ((object)_DTrackControlEvents_InplaceEditChangingEventHandler1 != (object)dh);
+                    handler = oldvalue;
+                    _DTrackControlEvents_InplaceEditChangingEventHandler newvalue = (_DTrackControlEvents_InplaceEditChangingEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_InplaceEditChangingEventHandler>(ref this.inplaceEditChangingHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -569,22 +569,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_InplaceEditChangingVEventHandler InplaceEditChangingV {
             add {
-                _DTrackControlEvents_InplaceEditChangingVEventHandler _DTrackControlEvents_InplaceEditChangingVEventHandler1 = this.di;
-                _DTrackControlEvents_InplaceEditChangingVEventHandler di;
+                _DTrackControlEvents_InplaceEditChangingVEventHandler oldvalue = this.inplaceEditChangingVHandler;
+                _DTrackControlEvents_InplaceEditChangingVEventHandler handler;
                 do {
-                    di = _DTrackControlEvents_InplaceEditChangingVEventHandler1;
-                    _DTrackControlEvents_InplaceEditChangingVEventHandler _DTrackControlEvents_InplaceEditChangingVEventHandler2 = (_DTrackControlEvents_InplaceEditChangingVEventHandler) System.Delegate.Combine(di, value);
-                    _DTrackControlEvents_InplaceEditChangingVEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_InplaceEditChangingVEventHandler>(ref this.di, _DTrackControlEvents_InplaceEditChangingVEventHandler2, di);
-                } while ((object)_DTrackControlEvents_InplaceEditChangingVEventHandler1 != (object)di);
+                    handler = oldvalue;
+                    _DTrackControlEvents_InplaceEditChangingVEventHandler newvalue = (_DTrackControlEvents_InplaceEditChangingVEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_InplaceEditChangingVEventHandler>(ref this.inplaceEditChangingVHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_InplaceEditChangingVEventHandler _DTrackControlEvents_InplaceEditChangingVEventHandler1 = this.di;
-                _DTrackControlEvents_InplaceEditChangingVEventHandler di;
+                _DTrackControlEvents_InplaceEditChangingVEventHandler oldvalue = this.inplaceEditChangingVHandler;
+                _DTrackControlEvents_InplaceEditChangingVEventHandler handler;
                 do {
-                    di = _DTrackControlEvents_InplaceEditChangingVEventHandler1;
-                    _DTrackControlEvents_InplaceEditChangingVEventHandler _DTrackControlEvents_InplaceEditChangingVEventHandler2 = (_DTrackControlEvents_InplaceEditChangingVEventHandler) System.Delegate.Remove(di, value);
-                    _DTrackControlEvents_InplaceEditChangingVEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_InplaceEditChangingVEventHandler>(ref this.di, _DTrackControlEvents_InplaceEditChangingVEventHandler2, di);
-                } while ((object)_DTrackControlEvents_InplaceEditChangingVEventHandler1 != (object)di);
+                    handler = oldvalue;
+                    _DTrackControlEvents_InplaceEditChangingVEventHandler newvalue = (_DTrackControlEvents_InplaceEditChangingVEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_InplaceEditChangingVEventHandler>(ref this.inplaceEditChangingVHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
         /// <summary>
@@ -593,22 +593,22 @@ namespace AxXtremeReportControl {
         /// </summary>
         public event _DTrackControlEvents_MeasurePreviewItemEventHandler MeasurePreviewItem {
             add {
-                _DTrackControlEvents_MeasurePreviewItemEventHandler _DTrackControlEvents_MeasurePreviewItemEventHandler1 = this.dj;
-                _DTrackControlEvents_MeasurePreviewItemEventHandler dj;
+                _DTrackControlEvents_MeasurePreviewItemEventHandler oldvalue = this.measurePreviewItemHandler;
+                _DTrackControlEvents_MeasurePreviewItemEventHandler handler;
                 do {
-                    dj = _DTrackControlEvents_MeasurePreviewItemEventHandler1;
-                    _DTrackControlEvents_MeasurePreviewItemEventHandler _DTrackControlEvents_MeasurePreviewItemEventHandler2 = (_DTrackControlEvents_MeasurePreviewItemEventHandler) System.Delegate.Combine(dj, value);
-                    _DTrackControlEvents_MeasurePreviewItemEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_MeasurePreviewItemEventHandler>(ref this.dj, _DTrackControlEvents_MeasurePreviewItemEventHandler2, dj);
-                } while ((object)_DTrackControlEvents_MeasurePreviewItemEventHandler1 != (object)dj);
+                    handler = oldvalue;
+                    _DTrackControlEvents_MeasurePreviewItemEventHandler newvalue = (_DTrackControlEvents_MeasurePreviewItemEventHandler) System.Delegate.Combine(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_MeasurePreviewItemEventHandler>(ref this.measurePreviewItemHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
             remove {
-                _DTrackControlEvents_MeasurePreviewItemEventHandler _DTrackControlEvents_MeasurePreviewItemEventHandler1 = this.dj;
-                _DTrackControlEvents_MeasurePreviewItemEventHandler dj;
+                _DTrackControlEvents_MeasurePreviewItemEventHandler oldvalue = this.measurePreviewItemHandler;
+                _DTrackControlEvents_MeasurePreviewItemEventHandler handler;
                 do {
-                    dj = _DTrackControlEvents_MeasurePreviewItemEventHandler1;
-                    _DTrackControlEvents_MeasurePreviewItemEventHandler _DTrackControlEvents_MeasurePreviewItemEventHandler2 = (_DTrackControlEvents_MeasurePreviewItemEventHandler) System.Delegate.Remove(dj, value);
-                    _DTrackControlEvents_MeasurePreviewItemEventHandler1 = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_MeasurePreviewItemEventHandler>(ref this.dj, _DTrackControlEvents_MeasurePreviewItemEventHandler2, dj);
-                } while ((object)_DTrackControlEvents_MeasurePreviewItemEventHandler1 != (object)dj);
+                    handler = oldvalue;
+                    _DTrackControlEvents_MeasurePreviewItemEventHandler newvalue = (_DTrackControlEvents_MeasurePreviewItemEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DTrackControlEvents_MeasurePreviewItemEventHandler>(ref this.measurePreviewItemHandler, newvalue, handler);
+                } while ((object)oldvalue != (object)handler);
             }
         }
     }

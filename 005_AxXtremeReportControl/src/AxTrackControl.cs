@@ -27,14 +27,14 @@ namespace AxXtremeReportControl
 		private _DTrackControlEvents_ColumnClickEventHandler columnClickHandler;
 		private _DTrackControlEvents_RowRClickEventHandler rowRClickHandler;
 		private _DTrackControlEvents_RowDblClickEventHandler rowDblClickHandler;
-		private EventHandler notificationHandler1;
+		private EventHandler selectionChangedHandler;
 		private _DTrackControlEvents_KeyDownEventHandler keyDownHandler;
 		private _DTrackControlEvents_KeyUpEventHandler keyUpHandler;
 		private _DTrackControlEvents_ItemCheckEventHandler itemCheckHandler;
 		private _DTrackControlEvents_BeforeDrawRowEventHandler beforeDrawRowHandler;
-		private EventHandler notificationHandler2;
+		private EventHandler columnOrderChangedHandler;
 		private _DTrackControlEvents_ColumnOrderChangedExEventHandler columnOrderChangedExHandler;
-		private EventHandler notificationHandler3;
+		private EventHandler sortOrderChangedHandler;
 		private _DTrackControlEvents_ValueChangedEventHandler valueChangedHandler;
 		private _DTrackControlEvents_InplaceButtonDownEventHandler inplaceButtonDownHandler;
 		private _DTrackControlEvents_MouseMoveEventHandler mouseMoveHandler;
@@ -76,15 +76,15 @@ namespace AxXtremeReportControl
 		private _DTrackControlEvents_MeasurePreviewItemVEventHandler measurePreviewItemVHandler;
 		private _DTrackControlEvents_DragOverRecordsEventHandler dragOverRecordsHandler;
 		private _DTrackControlEvents_ColumnWidthChangedEventHandler columnWidthChangedHandler;
-		private EventHandler notificationHandler4;
+		private EventHandler groupOrderChangedHandler;
 		private _DTrackControlEvents_GroupOrderChangedExEventHandler groupOrderChangedExHandler;
 		private _DTrackControlEvents_ItemButtonClickEventHandler itemButtonClickHandler;
 		private _DTrackControlEvents_PlusMinusClickEventHandler plusMinusClickHandler;
-		private EventHandler notificationHandler5;
-		private EventHandler notificationHandler6;
+		private EventHandler sliderChangedHandler;
+		private EventHandler timeLinePositionChangedHandler;
 		private _DTrackControlEvents_MarkerChangedEventHandler markerChangedHandler;
 		private _DTrackControlEvents_BlockChangedEventHandler blockChangedHandler;
-		private EventHandler notificationHandler7;
+		private EventHandler selectedBlocksChangedHandler;
 		private _DTrackControlEvents_TimeLineLabelEventHandler timeLineLabelHandler;
 
         /// <summary>
