@@ -151,8 +151,7 @@ namespace UDL
 		/// <param name="description">The description of the provider.</param>
 		public static void RegisterProvider(Type providerType, string invariantName, string description)
 		{
-			DbProvider p = new DbProvider(invariantName, description, providerType);
-			Providers.Add(p);
+			Providers.Add(new DbProvider(invariantName, description, providerType));
 		}
 	}
 }

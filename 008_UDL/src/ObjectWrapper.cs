@@ -52,13 +52,13 @@ namespace UDL
             {
                 PropertyDescriptorCollection filteredProperties = new PropertyDescriptorCollection(null);
 
-                foreach (PropertyDescriptor o in baseProperties)
+                foreach (PropertyDescriptor property in baseProperties)
                 {
                     // Matching is by exact, case-sensitive property name.
-                    if (HiddenProperties.Contains(o.Name))
+                    if (HiddenProperties.Contains(property.Name))
                         continue;
 
-                    filteredProperties.Add(o);
+                    filteredProperties.Add(property);
                 }
                 return filteredProperties;
             }

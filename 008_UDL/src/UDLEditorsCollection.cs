@@ -60,8 +60,7 @@ namespace UDL
                Type t = _editors[providerID];
                // A new editor instance is created on every lookup, so callers never share a panel;
                // the type needs a public parameterless constructor.
-               IUDLEditor editor = Activator.CreateInstance(t) as IUDLEditor;
-               return editor;
+               return Activator.CreateInstance(t) as IUDLEditor;
             }
          }
       }

@@ -37,7 +37,7 @@ namespace UDL {
         private System.Windows.Forms.Button cmdTest;
         private System.Windows.Forms.Button cmdAdvanced;
         private System.Windows.Forms.Panel page3;
-        private System.Windows.Forms.PropertyGrid listBox1;
+        private System.Windows.Forms.PropertyGrid advancedPropertiesGrid;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Button cmdBack;
 
@@ -67,7 +67,7 @@ namespace UDL {
             this.cmdTest = new System.Windows.Forms.Button();
             this.cmdBack = new System.Windows.Forms.Button();
             this.page3 = new System.Windows.Forms.Panel();
-            this.listBox1 = new System.Windows.Forms.PropertyGrid();
+            this.advancedPropertiesGrid = new System.Windows.Forms.PropertyGrid();
             this.label2 = new System.Windows.Forms.Label();
             this.page0.SuspendLayout();
             this.page1.SuspendLayout();
@@ -312,7 +312,7 @@ namespace UDL {
             // 
             // page3
             // 
-            this.page3.Controls.Add(this.listBox1);
+            this.page3.Controls.Add(this.advancedPropertiesGrid);
             this.page3.Controls.Add(this.label2);
             this.page3.Controls.Add(this.cmdBack);
             this.page3.Location = new System.Drawing.Point(320, 16);
@@ -321,15 +321,15 @@ namespace UDL {
             this.page3.TabIndex = 13;
             this.page3.Visible = false;
             // 
-            // listBox1
+            // advancedPropertiesGrid
             // 
-            this.listBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.advancedPropertiesGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.listBox1.Location = new System.Drawing.Point(8, 30);
-            this.listBox1.Name = "listBox1";
-            this.listBox1.Size = new System.Drawing.Size(280, 266);
-            this.listBox1.TabIndex = 3;
+            this.advancedPropertiesGrid.Location = new System.Drawing.Point(8, 30);
+            this.advancedPropertiesGrid.Name = "advancedPropertiesGrid";
+            this.advancedPropertiesGrid.Size = new System.Drawing.Size(280, 266);
+            this.advancedPropertiesGrid.TabIndex = 3;
             // 
             // label2
             // 

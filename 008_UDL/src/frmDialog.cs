@@ -124,8 +124,8 @@ namespace UDL {
                     label.Padding = new Padding(4); 
                     label.Text = prov.ToString();
                     label.Tag = prov;
-                    label.LinkClicked += (e, dbtn) => {
-                        var provider = (DbProvider)((LinkLabel)e).Tag;                        
+                    label.LinkClicked += (sender, args) => {
+                        var provider = (DbProvider)((LinkLabel)sender).Tag;                        
                         // The OLE DB provider is cleared so that choosing OLE DB from this list
                         // starts again from the default Jet provider.
                         this._activeOleProvider = null;
@@ -148,11 +148,10 @@ namespace UDL {
                         // Only rows whose column 3 equals 1 are listed. The name is read from
                         // column 0 and the description from column 2.
                         if (reader.GetInt32(3) == 1) {
-                            String p = reader.GetString(0);
-                            String d = reader.GetString(2);
-                            if (p.Contains("MSDASQL")) continue;
-                            this.oleProvidersList.Items.Add(new OleDbProvider(reader.GetString(0),
-                                reader.GetString(2)));
+                            String name = reader.GetString(0);
+                            String description = reader.GetString(2);
+                            if (name.Contains("MSDASQL")) continue;
+                            this.oleProvidersList.Items.Add(new OleDbProvider(name, description));
                         }
                     }
                 }
@@ -160,8 +159,7 @@ namespace UDL {
                 // would run UpdateProvider once per attachment for each double-click.
                 this.oleProvidersList.DoubleClick += (s, args) => {
                     if (this.oleProvidersList.SelectedItem is OleDbProvider) {
-                        OleDbProvider selectedOleProvider = (OleDbProvider)this.oleProvidersList.SelectedItem;
-                        this._activeOleProvider = selectedOleProvider;
+                        this._activeOleProvider = (OleDbProvider)this.oleProvidersList.SelectedItem;
                         // This keeps the current data provider and reloads its editor with the
                         // chosen OLE DB provider. This page is reached only from the OLE DB panel,
                         // which is visible only while the OLE DB data provider is active.
@@ -176,7 +174,7 @@ namespace UDL {
 
         private void ShowAdvancedProperties() {
             if (this._activeEditor != null) {
-                this.listBox1.SelectedObject = this._activeEditor.GetAdvancedPropertiesObject();
+                this.advancedPropertiesGrid.SelectedObject = this._activeEditor.GetAdvancedPropertiesObject();
                 this.ShowPage(3);
             }
         }

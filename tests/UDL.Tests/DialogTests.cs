@@ -154,7 +154,7 @@ namespace UDL.Tests
                 x =>
                 {
                     Assert.True(x.Get<Control>("page3").Visible);
-                    var grid = x.Get<PropertyGrid>("listBox1");
+                    var grid = x.Get<PropertyGrid>("advancedPropertiesGrid");
                     var item = TypeDescriptor.GetProperties(grid.SelectedObject).Cast<PropertyDescriptor>().Single(p => p.DisplayName == "Cache Size");
                     var owner = grid.SelectedObject is ICustomTypeDescriptor d ? d.GetPropertyOwner(item) : grid.SelectedObject;
                     item.SetValue(owner, 4000);

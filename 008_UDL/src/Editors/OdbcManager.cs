@@ -32,8 +32,8 @@ namespace UDL.Editors
 			// The capacity must match the buffer length passed to the driver, or the result may be
 			// cut short or overrun it.
 			StringBuilder outstr = new StringBuilder(1024);
-			string s = "";
-			short sLen = 0;
+			string inputString = "";
+			short outputLength = 0;
 			IntPtr henv = IntPtr.Zero;
 			IntPtr hdbc = IntPtr.Zero;
 			short rc;
@@ -45,9 +45,9 @@ namespace UDL.Editors
 					// An empty input string together with the prompt flag makes the driver manager
 					// show its data source dialog, owned by the given form.
 					if (Environment.OSVersion.Platform == PlatformID.Unix)
-						rc = SQLDriverConnect(hdbc, new byte[4096 + IntPtr.Size], s, (short)s.Length, outstr, 1024, ref sLen, SQL_DRIVER_PROMPT);
+						rc = SQLDriverConnect(hdbc, new byte[4096 + IntPtr.Size], inputString, (short)inputString.Length, outstr, 1024, ref outputLength, SQL_DRIVER_PROMPT);
 					else
-						rc = SQLDriverConnect(hdbc, ownerForm.Handle, s, (short)s.Length, outstr, 1024, ref sLen, SQL_DRIVER_PROMPT);
+						rc = SQLDriverConnect(hdbc, ownerForm.Handle, inputString, (short)inputString.Length, outstr, 1024, ref outputLength, SQL_DRIVER_PROMPT);
 					// Only a return of zero or one opens a connection, so only then is there one to
 					// close.
 					if (rc == 0 || rc == 1) SQLDisconnect(hdbc);
