@@ -5,7 +5,7 @@ namespace XtremeMarkup
     /// <summary>
     /// MarkupDockPanel Interface
     /// </summary>
-    [ComImport, Guid("10099842-AE6D-46A8-BC77-CEE7D5CE9ED7"), TypeLibType(((short)(0x1000))), InterfaceType(((short)(2)))]
+    [ComImport, Guid("10099842-AE6D-46A8-BC77-CEE7D5CE9ED7"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface MarkupDockPanel
     {
         
@@ -199,7 +199,7 @@ namespace XtremeMarkup
     /// <summary>
     /// MarkupDoubleCollection Interface
     /// </summary>
-    [ComImport, Guid("20119842-AE6D-46A8-BC77-CEE7D5CE9ED7"), TypeLibType(((short)(0x1000))), InterfaceType(((short)(2)))]
+    [ComImport, Guid("20119842-AE6D-46A8-BC77-CEE7D5CE9ED7"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface MarkupDoubleCollection
     {
         

@@ -46,7 +46,7 @@ namespace XtremeMarkup
     [ComImportAttribute()]
     [GuidAttribute("10319842-AE6D-46A8-BC77-CEE7D5CE9ED7")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     public interface MarkupSpan
     {
         
@@ -347,7 +347,7 @@ namespace XtremeMarkup
     [ComImportAttribute()]
     [GuidAttribute("10089842-AE6D-46A8-BC77-CEE7D5CE9ED7")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     public interface MarkupStackPanel
     {
         

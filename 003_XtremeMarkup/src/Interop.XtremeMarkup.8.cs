@@ -2,12 +2,12 @@ namespace XtremeMarkup {
     
     
     /// <summary>
-    /// Members are reached only through IDispatch, because InterfaceType 2 is InterfaceIsIDispatch
-    /// and TypeLibType 4096 is FDispatchable. Each call is found by its DispId, not by its place in
+    /// Members are reached only through IDispatch, because InterfaceType is InterfaceIsIDispatch
+    /// and TypeLibType is FDispatchable. Each call is found by its DispId, not by its place in
     /// this interface, so members can be reordered but no DispId may be changed.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("10289842-AE6D-46A8-BC77-CEE7D5CE9ED7")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface MarkupTextElement {
@@ -290,8 +290,8 @@ namespace XtremeMarkup {
     /// This is a read-only view of four edge values. No setters are declared, so a new thickness
     /// has to come from the component, not from changing these fields.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("10139842-AE6D-46A8-BC77-CEE7D5CE9ED7")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface MarkupThickness {

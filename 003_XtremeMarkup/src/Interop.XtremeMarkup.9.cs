@@ -5,15 +5,15 @@ using System.Runtime.InteropServices;
 namespace XtremeMarkup
 {
     /// <summary>
-    /// Declared as a dispatch-only interface (InterfaceType 2 is InterfaceIsIDispatch), so every
+    /// Declared as a dispatch-only interface (InterfaceType is InterfaceIsIDispatch), so every
     /// member call goes through IDispatch by DispId rather than by vtable slot. Reordering or
     /// adding members here is harmless, but each DispId must match the number the component
     /// expects.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.InterfaceType((short) 2)]
+    [System.Runtime.InteropServices.InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("10359842-AE6D-46A8-BC77-CEE7D5CE9ED7")]
-    [System.Runtime.InteropServices.TypeLibType((short) 4096)]
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface MarkupUnderline
     {
         /// <summary>
@@ -179,8 +179,8 @@ namespace XtremeMarkup
     /// 115, 3xx, 4xx) with other markup elements and adds grid members in the 6xx range.
     /// </summary>
     [System.Runtime.InteropServices.Guid("10529842-AE6D-46A8-BC77-CEE7D5CE9ED7")]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
-    [System.Runtime.InteropServices.TypeLibType((short)4096)]
+    [System.Runtime.InteropServices.InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport]
     public interface MarkupUniformGrid
     {

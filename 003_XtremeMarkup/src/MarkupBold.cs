@@ -6,11 +6,11 @@ namespace XtremeMarkup
     using XtremeMarkup;
 
     /// <summary>
-    /// Dispatch-only interface (InterfaceType 2), so every call goes through IDispatch by DispId
+    /// Dispatch-only interface (InterfaceIsIDispatch), so every call goes through IDispatch by DispId
     /// and member order here does not matter. Each DispId must match the one the component
     /// publishes for this element, or the call reaches the wrong member or fails at run time.
     /// </summary>
-    [ComImport, Guid("10329842-AE6D-46A8-BC77-CEE7D5CE9ED7"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("10329842-AE6D-46A8-BC77-CEE7D5CE9ED7"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface MarkupBold
     {
         /// <summary>

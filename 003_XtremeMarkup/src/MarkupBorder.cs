@@ -10,7 +10,7 @@ namespace XtremeMarkup
     /// Copying one declaration to make the other needs the GUID changed too, or the wrong element
     /// interface is requested.
     /// </summary>
-    [ComImport, Guid("10029842-AE6D-46A8-BC77-CEE7D5CE9ED7"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("10029842-AE6D-46A8-BC77-CEE7D5CE9ED7"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface MarkupBorder
     {
         /// <summary>

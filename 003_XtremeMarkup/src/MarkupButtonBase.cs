@@ -3,14 +3,14 @@ namespace XtremeMarkup {
     
     
     /// <summary>
-    /// TypeLibType 4096 marks the interface dispatchable and InterfaceType 2 makes it a pure
+    /// FDispatchable marks the interface dispatchable and InterfaceIsIDispatch makes it a pure
     /// IDispatch interface, so every call is routed by DispId rather than by vtable slot. Member
     /// order here does not matter, but each DispId must match the native type library exactly.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("10469842-AE6D-46A8-BC77-CEE7D5CE9ED7")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     public interface MarkupButtonBase {
         /// <summary>
         /// Each accessor repeats the property's DispId, so changing a number means changing it in

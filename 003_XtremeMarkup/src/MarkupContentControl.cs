@@ -5,13 +5,13 @@ using System.Runtime.InteropServices;
 namespace XtremeMarkup
 {
     /// <summary>
-    /// Type 2 is a dispatch-only interface, so every member is reached through IDispatch::Invoke by
+    /// InterfaceIsIDispatch is dispatch-only, so every member is reached through IDispatch::Invoke by
     /// its DispId, not by vtable slot. Member order here is free to change, but each DispId must
     /// match the component's type library.
     /// </summary>
-    [TypeLibType((short) 4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("10459842-AE6D-46A8-BC77-CEE7D5CE9ED7")]
-    [InterfaceType((short) 2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface MarkupContentControl
     {

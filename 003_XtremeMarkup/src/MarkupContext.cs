@@ -5,13 +5,13 @@ using System.Runtime.InteropServices;
 namespace XtremeMarkup
 {
     /// <summary>
-    /// Type 2 is a dispatch-only interface. Calls bind by DispId, so each DispId and the Guid must
+    /// InterfaceIsIDispatch is dispatch-only. Calls bind by DispId, so each DispId and the Guid must
     /// match the registered type library.
     /// </summary>
     [Guid("676B9842-AE6D-46A8-BC77-CEE7D5CE9ED7")]
-    [TypeLibType((short) 4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    [InterfaceType((short) 2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface MarkupContext
     {
         /// <summary>

@@ -4,15 +4,15 @@ using System.Runtime.InteropServices;
 
 namespace XtremeMarkup {
   /// <summary>
-  /// Interface type 2 makes this a dispatch-only interface, and flag 4096 marks it dispatchable.
+  /// InterfaceIsIDispatch makes it dispatch-only, and FDispatchable marks it dispatchable.
   /// Every call is resolved through IDispatch by the DispId on each member, not by vtable position.
   /// Members can be reordered freely, but each DispId must stay exactly as the component defines
   /// it. The Guid must match the component's interface or the cast from its object fails.
   /// </summary>
   [ComImport]
   [Guid("10309842-AE6D-46A8-BC77-CEE7D5CE9ED7")]
-  [TypeLibType((short)4096)]
-  [InterfaceType((short)2)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   public interface MarkupRun {
     /// <summary>
     /// Ids 100 to 115 hold the same members here as on the scroll viewer. Ids from 400 up are

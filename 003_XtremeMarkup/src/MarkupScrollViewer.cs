@@ -9,9 +9,9 @@ namespace XtremeMarkup {
   /// from MarkupRun.
   /// </summary>
   [ComImport]
-  [TypeLibType((short)4096)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
   [Guid("10519842-AE6D-46A8-BC77-CEE7D5CE9ED7")]
-  [InterfaceType((short)2)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   public interface MarkupScrollViewer {
     [DispId(100)]
     MarkupCursor Cursor {

@@ -22,9 +22,9 @@ namespace XtremeMarkup
 
         /// <summary>
         /// DispId -4 is the standard COM enumerator id; the custom marshaler turns the returned
-        /// IEnumVARIANT into a .NET IEnumerator. TypeLibFunc 1 marks the member as restricted.
+        /// IEnumVARIANT into a .NET IEnumerator. FRestricted marks the member as restricted.
         /// </summary>
-        [TypeLibFunc((short) 1), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         new IEnumerator GetEnumerator();

@@ -335,7 +335,7 @@ namespace XtremeMarkup {
     /// Dispatch-only interface. Its members are reached by the DispIds below, so these must match
     /// the component.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1010), Guid("68EAABDE-217A-4C64-AA9F-8B3B49EB8195"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("68EAABDE-217A-4C64-AA9F-8B3B49EB8195"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DMarkupLabel {
         /// <summary>
         /// -552 is the standard OLE DispId for an about box, so this id is fixed by convention
