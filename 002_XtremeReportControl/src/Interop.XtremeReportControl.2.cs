@@ -7,11 +7,11 @@ namespace XtremeReportControl
 
     /// <summary>
     /// Coclass for the ActiveX track control. The GUID must match the registered class, or creation
-    /// fails. The 0x26 flags mark it creatable, licensed and a control, so it needs a license and a
+    /// fails. The TypeLibType flags mark it creatable, licensed and a control, so it needs a license and a
     /// host container. The source-interface list is double-null terminated, and the runtime wires
     /// C# events to that dispinterface from it.
     /// </summary>
-    [Guid("6A4E21AC-02D6-4998-9345-0704385A30B9"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType((short) 0x26), ComSourceInterfaces("XtremeReportControl._DTrackControlEvents\0\0")]
+    [Guid("6A4E21AC-02D6-4998-9345-0704385A30B9"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), ComSourceInterfaces("XtremeReportControl._DTrackControlEvents\0\0")]
     public partial class TrackControlClass : _DTrackControl, TrackControl, _DTrackControlEvents_Event
     {
         /// <summary>
@@ -187,11 +187,11 @@ namespace XtremeReportControl
     }
 
     /// <summary>
-    /// This is a pure dispinterface: InterfaceType 2 means IDispatch only, and 0x1000 marks it
+    /// This is a pure dispinterface: InterfaceIsIDispatch means IDispatch only, and FDispatchable marks it
     /// dispatchable. Every call is therefore late-bound by DispId, and the member order here has no
     /// effect.
     /// </summary>
-    [Guid("ABC89CE5-E015-4F87-885D-DE3326A63BEA"), TypeLibType((short) 0x1000), ComImport, InterfaceType((short) 2)]
+    [Guid("ABC89CE5-E015-4F87-885D-DE3326A63BEA"), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface TrackControlItem
     {
         [DispId(6)]
@@ -231,7 +231,7 @@ namespace XtremeReportControl
     /// The GUID differs from TrackControlItem's in one byte only, so copy-pasting a declaration can
     /// silently bind to the wrong interface.
     /// </summary>
-    [Guid("ABC10CE5-E015-4F87-885D-DE3326A63BEA"), TypeLibType((short) 0x1000), ComImport, InterfaceType((short) 2)]
+    [Guid("ABC10CE5-E015-4F87-885D-DE3326A63BEA"), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface TrackMarker
     {
         [DispId(0x3e8)]
@@ -243,7 +243,7 @@ namespace XtremeReportControl
     /// <summary>
     /// The collection is enumerable in C# foreach through the DISPID_NEWENUM member below.
     /// </summary>
-    [Guid("ABC11CE5-E015-4F87-885D-DE3326A63BEA"), TypeLibType((short) 0x1000), ComImport, InterfaceType((short) 2)]
+    [Guid("ABC11CE5-E015-4F87-885D-DE3326A63BEA"), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface TrackMarkers : IEnumerable
     {
         [DispId(1)]
@@ -255,11 +255,11 @@ namespace XtremeReportControl
         [IndexerName("Marker"), DispId(0)]
         TrackMarker this[[In] int Index] { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
-        /// DispId -4 is DISPID_NEWENUM, and TypeLibFunc 1 marks it restricted. The custom marshaler
+        /// DispId -4 is DISPID_NEWENUM, and TypeLibFunc FRestricted marks it restricted. The custom marshaler
         /// wraps the returned IEnumVARIANT as a .NET IEnumerator. "new" hides
         /// IEnumerable.GetEnumerator so that this COM-marshaled version is the one called.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         /// <summary>

@@ -5,11 +5,11 @@ namespace XtremeReportControl
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// InterfaceType 2 is InterfaceIsIDispatch, so every call is resolved through IDispatch by its
+    /// InterfaceType is InterfaceIsIDispatch, so every call is resolved through IDispatch by its
     /// DispId, not by vtable slot. Renaming members is harmless, but changing a DispId breaks the
     /// binding to the native object.
     /// </summary>
-    [ComImport, TypeLibType((short) 4096), Guid("ABC09CE5-E015-4F87-885D-DE3326A63BEA"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("ABC09CE5-E015-4F87-885D-DE3326A63BEA"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface TrackUndoManager
     {
         /// <summary>
@@ -33,10 +33,10 @@ namespace XtremeReportControl
     }
 
     /// <summary>
-    /// ClassInterface 0 is ClassInterfaceType.None, so this class exposes only the two interfaces
+    /// ClassInterface is ClassInterfaceType.None, so this class exposes only the two interfaces
     /// it lists and generates no class interface of its own.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), Guid("A119957E-3096-4792-B180-D404D55E8698")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("A119957E-3096-4792-B180-D404D55E8698")]
     public class TrackPaintManagerClass : ITrackPaintManager, TrackPaintManager
     {
         /// <summary>
@@ -54,7 +54,7 @@ namespace XtremeReportControl
         public virtual extern void RefreshMetrics();
     }
 
-    [ComImport, TypeLibType((short) 4096), Guid("EC40185C-2BD3-4361-8F99-F105C289E03A"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("EC40185C-2BD3-4361-8F99-F105C289E03A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFieldChooserEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
@@ -69,16 +69,16 @@ namespace XtremeReportControl
     public delegate void _DFieldChooserEvents_SelectionChangedEventHandler();
 
     /// <summary>
-    /// TypeLibType 4112 is 4096 plus 16, the Dispatchable flag combined with the Hidden flag.
+    /// TypeLibType is the FDispatchable flag combined with the FHidden flag.
     /// </summary>
-    [ComImport, TypeLibType((short) 4112), Guid("92A5A5D7-39A7-4D1E-868A-589E7EBF158C"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("92A5A5D7-39A7-4D1E-868A-589E7EBF158C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFieldChooser
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-552)]
         void AboutBox();
     }
 
-    [ComImport, TypeLibType((short) 4096), Guid("D0CD337C-ED8F-4CE1-9E36-403876BEE557"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("D0CD337C-ED8F-4CE1-9E36-403876BEE557"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface XtremePrinterInfo
     {
         [DispId(1)]
@@ -89,7 +89,7 @@ namespace XtremeReportControl
         string PortName { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 
-    [ComImport, TypeLibType((short) 4096), InterfaceType((short) 2), Guid("55D79E5D-0ADF-46C5-BFEC-41AF0D7753B7")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("55D79E5D-0ADF-46C5-BFEC-41AF0D7753B7")]
     public interface XtremePrintPreviewOptions
     {
         /// <summary>

@@ -14,7 +14,7 @@ namespace XtremeReportControl
     {
     }
 
-    [ComImport, TypeLibType((short) 4096), Guid("FF76E164-8641-45E1-8F24-C11D8894E553"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("FF76E164-8641-45E1-8F24-C11D8894E553"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ITrackPaintManager
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(13)]
@@ -28,7 +28,7 @@ namespace XtremeReportControl
     {
     }
 
-    [ComImport, TypeLibType((short) 4096), Guid("B6887E5E-4AE2-47D6-9D36-C6B5002D9338"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("B6887E5E-4AE2-47D6-9D36-C6B5002D9338"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IReportRow
     {
         [DispId(8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -44,7 +44,7 @@ namespace XtremeReportControl
     {
     }
 
-    [ComImport, TypeLibType((short) 4096), Guid("5A75454B-A53D-407A-A73D-437DDA2D19DC"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("5A75454B-A53D-407A-A73D-437DDA2D19DC"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IReportRows : IEnumerable
     {
         [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -66,7 +66,7 @@ namespace XtremeReportControl
     {
     }
 
-    [ComImport, TypeLibType((short) 4096), Guid("0501721C-E2B2-4F2A-A41F-796B5DD13569"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("0501721C-E2B2-4F2A-A41F-796B5DD13569"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IReportSelectedRows : IEnumerable
     {
         [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -86,7 +86,7 @@ namespace XtremeReportControl
     /// <summary>
     /// The same tooltip context as the chart library's (its class GUID is the same).
     /// </summary>
-    [ComImport, TypeLibType((short) 4096), Guid("ABBB9842-AE6D-46A8-BC77-CEE7D5CE9ED7"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("ABBB9842-AE6D-46A8-BC77-CEE7D5CE9ED7"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IToolTipContext
     {
         [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -141,37 +141,37 @@ namespace XtremeReportControl
     /// Objects this assembly only passes along (as event arguments or results) without calling a
     /// member of them.
     /// </summary>
-    [ComImport, TypeLibType((short) 4096), Guid("D4968141-82BD-4E94-AB1B-CACEDC845943"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("D4968141-82BD-4E94-AB1B-CACEDC845943"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ReportColumn
     {
     }
 
-    [ComImport, TypeLibType((short) 4096), Guid("65E11EED-C9D7-4A73-8D17-88B48350F025"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("65E11EED-C9D7-4A73-8D17-88B48350F025"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ReportHitTestInfo
     {
     }
 
-    [ComImport, TypeLibType((short) 4096), Guid("C2BFE9D0-BCDF-415C-A775-1EC9D8CB8B07"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("C2BFE9D0-BCDF-415C-A775-1EC9D8CB8B07"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ReportHyperlink
     {
     }
 
-    [ComImport, TypeLibType((short) 4096), Guid("A8770A2F-42D8-4F2D-B623-2F342D73AFA7"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("A8770A2F-42D8-4F2D-B623-2F342D73AFA7"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ReportRecordItemConstraint
     {
     }
 
-    [ComImport, TypeLibType((short) 4096), Guid("9205B461-629A-4046-A300-F15D07365FBD"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("9205B461-629A-4046-A300-F15D07365FBD"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ReportRecordItemMetrics
     {
     }
 
-    [ComImport, TypeLibType((short) 4096), Guid("95DC9DAA-C033-4DB7-88A0-E66A16A80395"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("95DC9DAA-C033-4DB7-88A0-E66A16A80395"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ReportToolTipInfo
     {
     }
 
-    [ComImport, TypeLibType((short) 4096), Guid("3EE3C55B-8516-404B-966E-075C40C19537"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("3EE3C55B-8516-404B-966E-075C40C19537"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface DataObject
     {
     }
@@ -179,7 +179,7 @@ namespace XtremeReportControl
     /// <summary>
     /// The property-exchange object of the chart and suite libraries (same GUID).
     /// </summary>
-    [ComImport, TypeLibType((short) 4096), Guid("A56F6C0F-BCC7-48A0-B69E-6DD726B9B309"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("A56F6C0F-BCC7-48A0-B69E-6DD726B9B309"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface PropExchange
     {
     }

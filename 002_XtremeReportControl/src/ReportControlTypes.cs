@@ -24,27 +24,27 @@ namespace XtremeReportControl
     /// <summary>
     /// Objects the report control returns whose members nothing here calls.
     /// </summary>
-    [ComImport, TypeLibType((short) 4096), Guid("F11F755A-09FA-4A46-A9BF-6A78455686E1"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("F11F755A-09FA-4A46-A9BF-6A78455686E1"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ReportColumns
     {
     }
 
-    [ComImport, TypeLibType((short) 4096), Guid("77444C08-FA54-4923-A112-BA8C03806F8F"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("77444C08-FA54-4923-A112-BA8C03806F8F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ReportColumnOrder
     {
     }
 
-    [ComImport, TypeLibType((short) 4096), Guid("F7B2A592-B3B2-4B3E-B4B7-3418DF23A66C"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("F7B2A592-B3B2-4B3E-B4B7-3418DF23A66C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ReportPrintOptions
     {
     }
 
-    [ComImport, TypeLibType((short) 4096), Guid("B43F1FB8-914F-448C-A879-B7517334F0FA"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("B43F1FB8-914F-448C-A879-B7517334F0FA"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ReportSections
     {
     }
 
-    [ComImport, TypeLibType((short) 4096), Guid("7528FDA9-2294-40C7-834F-1C9243AF1294"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("7528FDA9-2294-40C7-834F-1C9243AF1294"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ReportBehavior
     {
     }

@@ -8,10 +8,10 @@ namespace XtremeReportControl
     /// Dispatch interface of the report control: the members AxReportControl calls on it. The
     /// properties carry the DispIds of AxReportControl's wrappers; the methods, which the wrappers
     /// give no DispId, carry those of the same methods on the track control (TrackControlClass),
-    /// whose ids interleave with the report's in one range. TypeLibType 4112 is Dispatchable plus
-    /// Hidden.
+    /// whose ids interleave with the report's in one range. TypeLibType is FDispatchable plus
+    /// FHidden.
     /// </summary>
-    [ComImport, TypeLibType((short) 4112), Guid("F4980FC0-50D6-40C6-BBA3-58F23BA29126"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("F4980FC0-50D6-40C6-BBA3-58F23BA29126"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DReportControl
     {
         [DispId(101)]

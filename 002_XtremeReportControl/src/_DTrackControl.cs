@@ -6,9 +6,9 @@ namespace XtremeReportControl
 
     /// <summary>
     /// Dispatch interface of the track control: the properties and methods TrackControlClass
-    /// implements, called by DispId through IDispatch. TypeLibType 4112 is Dispatchable plus Hidden.
+    /// implements, called by DispId through IDispatch. TypeLibType is FDispatchable plus FHidden.
     /// </summary>
-    [ComImport, TypeLibType((short) 4112), Guid("427A7E40-E0B5-41D0-87D4-3765A284DF49"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("427A7E40-E0B5-41D0-87D4-3765A284DF49"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DTrackControl
     {
         [DispId(-515), ComAliasName("stdole.OLE_HANDLE")]

@@ -6,7 +6,7 @@ namespace XtremeReportControl
     /// The events of _DTrackControlEvents as .NET events. ComEventInterface hands the runtime the
     /// provider that connects a handler added on TrackControlClass to the control's connection point.
     /// </summary>
-    [ComEventInterface(typeof(_DTrackControlEvents), typeof(_DTrackControlEvents_EventProvider)), TypeLibType((short) 16), ComVisible(false)]
+    [ComEventInterface(typeof(_DTrackControlEvents), typeof(_DTrackControlEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface _DTrackControlEvents_Event
     {
         event _DTrackControlEvents_ColumnClickEventHandler ColumnClick;

@@ -5,12 +5,12 @@ namespace XtremeChartControl {
 
 
     /// <summary>
-    /// Dispatch-only interface (InterfaceType 2): every member call goes through IDispatch::Invoke
+    /// Dispatch-only interface (InterfaceIsIDispatch): every member call goes through IDispatch::Invoke
     /// by DispId, so a DispId must match the component's type library or the call reaches a
     /// different member, whatever the name says.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("CD9BCC77-27BF-4CB1-9ABF-4558D9835223")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ChartSeriesPointCollection : System.Collections.IEnumerable {
@@ -43,7 +43,7 @@ namespace XtremeChartControl {
         /// IEnumerator, which is what lets foreach work over this COM collection.
         /// </summary>
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cust" +
             "omMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -104,8 +104,8 @@ namespace XtremeChartControl {
     /// <summary>
     /// Dispatch-only style of a series: colouring, colour and label access.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("D31BCC77-27BF-4CB1-9ABF-4558D9835223")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ChartSeriesStyle {
@@ -168,8 +168,8 @@ namespace XtremeChartControl {
     /// value for late-bound callers.
     /// </summary>
     [System.Reflection.DefaultMember("Text")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("D27BCC77-27BF-4CB1-9ABF-4558D9835223")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ChartTitle {
@@ -273,8 +273,8 @@ namespace XtremeChartControl {
     /// Dispatch-only collection of chart titles, enumerable through DispId -4 like the point
     /// collection.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("D17BCC77-27BF-4CB1-9ABF-4558D9835223")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ChartTitleCollection : System.Collections.IEnumerable {
@@ -295,7 +295,7 @@ namespace XtremeChartControl {
         }
 
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cust" +
             "omMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -318,11 +318,11 @@ namespace XtremeChartControl {
     }
 
     /// <summary>
-    /// TypeLibType 4112 adds the dispatchable flag to the hidden flag used on the other interfaces,
-    /// so this interface is also kept out of type browsers.
+    /// TypeLibType adds the FHidden flag to the FDispatchable flag used on the other interfaces,
+    /// so this interface is kept out of type browsers.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4112)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("ECB7A6D9-A9FC-47EB-9012-A8F68477FD9C")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IChartControlGlobalSettings {
@@ -341,8 +341,8 @@ namespace XtremeChartControl {
     /// Tooltip configuration reached through dispatch; ToolTipContextClass is the creatable class
     /// behind it.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("ABBB9842-AE6D-46A8-BC77-CEE7D5CE9ED7")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IToolTipContext {
@@ -383,8 +383,8 @@ namespace XtremeChartControl {
     /// DefaultMember and DispId 0.
     /// </summary>
     [System.Reflection.DefaultMember("Value")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("A56F6C0F-BCC7-48A0-B69E-6DD726B9B309")]
     [System.Runtime.InteropServices.ComImport()]
     public interface PropExchange {
@@ -563,8 +563,8 @@ namespace XtremeChartControl {
     /// <summary>
     /// Dispatch-only interface to the chart content, used here only for property exchange.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("E37BCC77-27BF-4CB1-9ABF-4558D9835223")]
     [System.Runtime.InteropServices.ComImport()]
     public interface _DChartContent {
@@ -579,10 +579,10 @@ namespace XtremeChartControl {
     }
 
     /// <summary>
-    /// Main dispatch interface of the control; hidden flag 4112 as on the global settings.
+    /// Main dispatch interface of the control; FHidden plus FDispatchable as on the global settings.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4112)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("F804A0D3-17E8-4623-A245-D6D91B30D60F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface _DChartControl {
