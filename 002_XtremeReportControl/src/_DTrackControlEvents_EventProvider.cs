@@ -33,7 +33,7 @@ namespace XtremeReportControl
 			// field is set.
 			Guid tmp_guid = new Guid("{ABC5FC17-F631-4608-A4E7-EF00A9648B53}"); //event dispatcher interface ID
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out tmp_connectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)tmp_connectionPoint;
+			m_ConnectionPoint = tmp_connectionPoint;
 			// A new list goes with each new connection point. The old list was dropped together
 			// with the old connection point.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -18,7 +18,7 @@ namespace XtremeChartControl
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
 			System.Guid tempGuid = new Guid(new byte[] {0x7d, 0x25, 0x53, 0x7a, 0x75, 0x9f, 0xa0, 0x41, 0x9a, 0xae, 0xa3, 0x33, 0x10, 0x26, 0xcd, 0x43});
 			m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tempConnectionPoint;
+			m_ConnectionPoint = tempConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		public event _DChartControlEvents_MouseMoveEventHandler MouseMove
