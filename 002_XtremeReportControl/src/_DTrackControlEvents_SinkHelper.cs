@@ -83,21 +83,21 @@ namespace XtremeReportControl {
         /// </summary>
         public int m_dwCookie;
 
-        public void ColumnClick(ReportColumn a) {
+        public void ColumnClick(ReportColumn Column) {
             if (m_ColumnClickDelegate != null) {
-                m_ColumnClickDelegate(a);
+                m_ColumnClickDelegate(Column);
             }
         }
 
-        public void RowRClick(ReportRow a, ReportRecordItem b) {
+        public void RowRClick(ReportRow Row, ReportRecordItem Item) {
             if (m_RowRClickDelegate != null) {
-                m_RowRClickDelegate(a, b);
+                m_RowRClickDelegate(Row, Item);
             }
         }
 
-        public void RowDblClick(ReportRow a, ReportRecordItem b) {
+        public void RowDblClick(ReportRow Row, ReportRecordItem Item) {
             if (m_RowDblClickDelegate != null) {
-                m_RowDblClickDelegate(a, b);
+                m_RowDblClickDelegate(Row, Item);
             }
         }
 
@@ -111,27 +111,27 @@ namespace XtremeReportControl {
         /// The key code arrives by reference, so a handler that assigns to it changes what the
         /// control sees after the call returns; with no handler the value goes back unchanged.
         /// </summary>
-        public void KeyDown(ref short a, short b) {
+        public void KeyDown(ref short KeyCode, short Shift) {
             if (m_KeyDownDelegate != null) {
-                m_KeyDownDelegate(ref a, b);
+                m_KeyDownDelegate(ref KeyCode, Shift);
             }
         }
 
-        public void KeyUp(ref short a, short b) {
+        public void KeyUp(ref short KeyCode, short Shift) {
             if (m_KeyUpDelegate != null) {
-                m_KeyUpDelegate(ref a, b);
+                m_KeyUpDelegate(ref KeyCode, Shift);
             }
         }
 
-        public void ItemCheck(ReportRow a, ReportRecordItem b) {
+        public void ItemCheck(ReportRow Row, ReportRecordItem Item) {
             if (m_ItemCheckDelegate != null) {
-                m_ItemCheckDelegate(a, b);
+                m_ItemCheckDelegate(Row, Item);
             }
         }
 
-        public void BeforeDrawRow(ReportRow a, ReportRecordItem b, ReportRecordItemMetrics c) {
+        public void BeforeDrawRow(ReportRow Row, ReportRecordItem Item, ReportRecordItemMetrics Metrics) {
             if (m_BeforeDrawRowDelegate != null) {
-                m_BeforeDrawRowDelegate(a, b, c);
+                m_BeforeDrawRowDelegate(Row, Item, Metrics);
             }
         }
 
@@ -141,9 +141,9 @@ namespace XtremeReportControl {
             }
         }
 
-        public void ColumnOrderChangedEx(ReportColumn a, XTPReportColumnOrderChangedReason b) {
+        public void ColumnOrderChangedEx(ReportColumn Column, XTPReportColumnOrderChangedReason Reason) {
             if (m_ColumnOrderChangedExDelegate != null) {
-                m_ColumnOrderChangedExDelegate(a, b);
+                m_ColumnOrderChangedExDelegate(Column, Reason);
             }
         }
 
@@ -153,15 +153,15 @@ namespace XtremeReportControl {
             }
         }
 
-        public void ValueChanged(ReportRow a, ReportColumn b, ReportRecordItem c) {
+        public void ValueChanged(ReportRow Row, ReportColumn Column, ReportRecordItem Item) {
             if (m_ValueChangedDelegate != null) {
-                m_ValueChangedDelegate(a, b, c);
+                m_ValueChangedDelegate(Row, Column, Item);
             }
         }
 
-        public void InplaceButtonDown(ReportInplaceButton a) {
+        public void InplaceButtonDown(ReportInplaceButton Button) {
             if (m_InplaceButtonDownDelegate != null) {
-                m_InplaceButtonDownDelegate(a);
+                m_InplaceButtonDownDelegate(Button);
             }
         }
 
@@ -170,21 +170,21 @@ namespace XtremeReportControl {
         /// are passed through without conversion, so any scaling of the coordinates is up to the
         /// handler.
         /// </summary>
-        public void MouseMove(short a, short b, int c, int d) {
+        public void MouseMove(short Button, short Shift, int x, int y) {
             if (m_MouseMoveDelegate != null) {
-                m_MouseMoveDelegate(a, b, c, d);
+                m_MouseMoveDelegate(Button, Shift, x, y);
             }
         }
 
-        public void MouseDown(short a, short b, int c, int d) {
+        public void MouseDown(short Button, short Shift, int x, int y) {
             if (m_MouseDownDelegate != null) {
-                m_MouseDownDelegate(a, b, c, d);
+                m_MouseDownDelegate(Button, Shift, x, y);
             }
         }
 
-        public void MouseUp(short a, short b, int c, int d) {
+        public void MouseUp(short Button, short Shift, int x, int y) {
             if (m_MouseUpDelegate != null) {
-                m_MouseUpDelegate(a, b, c, d);
+                m_MouseUpDelegate(Button, Shift, x, y);
             }
         }
 
@@ -192,9 +192,9 @@ namespace XtremeReportControl {
         /// The trailing bool is the only value a handler can send back to the control for this draw
         /// call; when no handler is attached it keeps whatever the control passed in.
         /// </summary>
-        public void DrawItem(ReportRow a, ReportColumn b, ReportRecordItem c, int d, int e, int f, int g, int h, ref bool i) {
+        public void DrawItem(ReportRow Row, ReportColumn Column, ReportRecordItem Item, int hDC, int left, int top, int right, int bottom, ref bool DoDefault) {
             if (m_DrawItemDelegate != null) {
-                m_DrawItemDelegate(a, b, c, d, e, f, g, h, ref i);
+                m_DrawItemDelegate(Row, Column, Item, hDC, left, top, right, bottom, ref DoDefault);
             }
         }
 
@@ -203,9 +203,9 @@ namespace XtremeReportControl {
         /// reference instead of a typed one, so the handler must store a value whose type the
         /// control accepts, or leave it untouched.
         /// </summary>
-        public void DrawItemV(ReportRow a, ReportColumn b, ReportRecordItem c, int d, int e, int f, int g, int h, ref object i) {
+        public void DrawItemV(ReportRow Row, ReportColumn Column, ReportRecordItem Item, int hDC, int left, int top, int right, int bottom, ref object DoDefault) {
             if (m_DrawItemVDelegate != null) {
-                m_DrawItemVDelegate(a, b, c, d, e, f, g, h, ref i);
+                m_DrawItemVDelegate(Row, Column, Item, hDC, left, top, right, bottom, ref DoDefault);
             }
         }
 
@@ -213,21 +213,21 @@ namespace XtremeReportControl {
         /// The height comes back through the ref int; with no handler attached the control receives
         /// its own value back.
         /// </summary>
-        public void MeasureRow(ReportRow a, int b, int c, ref int d) {
+        public void MeasureRow(ReportRow Row, int hDC, int Width, ref int Height) {
             if (m_MeasureRowDelegate != null) {
-                m_MeasureRowDelegate(a, b, c, ref d);
+                m_MeasureRowDelegate(Row, hDC, Width, ref Height);
             }
         }
 
-        public void MeasureRowV(ReportRow a, int b, int c, ref object d) {
+        public void MeasureRowV(ReportRow Row, int hDC, int Width, ref object Height) {
             if (m_MeasureRowVDelegate != null) {
-                m_MeasureRowVDelegate(a, b, c, ref d);
+                m_MeasureRowVDelegate(Row, hDC, Width, ref Height);
             }
         }
 
-        public void RowExpanded(ReportRow a) {
+        public void RowExpanded(ReportRow Row) {
             if (m_RowExpandedDelegate != null) {
-                m_RowExpandedDelegate(a);
+                m_RowExpandedDelegate(Row);
             }
         }
 
@@ -235,15 +235,15 @@ namespace XtremeReportControl {
         /// Setting the ref bool lets the handler answer the edit request; if no handler exists it
         /// is left as supplied by the control.
         /// </summary>
-        public void RequestEdit(ReportRow a, ReportColumn b, ReportRecordItem c, ref bool d) {
+        public void RequestEdit(ReportRow Row, ReportColumn Column, ReportRecordItem Item, ref bool Cancel) {
             if (m_RequestEditDelegate != null) {
-                m_RequestEditDelegate(a, b, c, ref d);
+                m_RequestEditDelegate(Row, Column, Item, ref Cancel);
             }
         }
 
-        public void RequestEditV(ReportRow a, ReportColumn b, ReportRecordItem c, ref object d) {
+        public void RequestEditV(ReportRow Row, ReportColumn Column, ReportRecordItem Item, ref object Cancel) {
             if (m_RequestEditVDelegate != null) {
-                m_RequestEditVDelegate(a, b, c, ref d);
+                m_RequestEditVDelegate(Row, Column, Item, ref Cancel);
             }
         }
 
@@ -251,21 +251,21 @@ namespace XtremeReportControl {
         /// Both the text and the extra object are ref parameters, so a handler may rewrite the
         /// copied text before the control uses it.
         /// </summary>
-        public void BeforeCopyToText(ReportRecord a, ref string b, ref object c) {
+        public void BeforeCopyToText(ReportRecord Record, ref string strText, ref object CancelOperation) {
             if (m_BeforeCopyToTextDelegate != null) {
-                m_BeforeCopyToTextDelegate(a, ref b, ref c);
+                m_BeforeCopyToTextDelegate(Record, ref strText, ref CancelOperation);
             }
         }
 
-        public void BeforePasteFromText(ReportRecord a, ref string b, ref object c) {
+        public void BeforePasteFromText(ReportRecord Record, ref string strText, ref object CancelOperation) {
             if (m_BeforePasteFromTextDelegate != null) {
-                m_BeforePasteFromTextDelegate(a, ref b, ref c);
+                m_BeforePasteFromTextDelegate(Record, ref strText, ref CancelOperation);
             }
         }
 
-        public void BeforePaste(ReportRecord a, ref object b) {
+        public void BeforePaste(ReportRecord Record, ref object CancelOperation) {
             if (m_BeforePasteDelegate != null) {
-                m_BeforePasteDelegate(a, ref b);
+                m_BeforePasteDelegate(Record, ref CancelOperation);
             }
         }
 
@@ -273,15 +273,15 @@ namespace XtremeReportControl {
         /// The proposed new value and the flag are both ref, so a handler can substitute the value
         /// or change the flag before the change is applied.
         /// </summary>
-        public void ValueChanging(ReportRow a, ReportColumn b, ReportRecordItem c, ref object d, ref bool e) {
+        public void ValueChanging(ReportRow Row, ReportColumn Column, ReportRecordItem Item, ref object NewValue, ref bool Cancel) {
             if (m_ValueChangingDelegate != null) {
-                m_ValueChangingDelegate(a, b, c, ref d, ref e);
+                m_ValueChangingDelegate(Row, Column, Item, ref NewValue, ref Cancel);
             }
         }
 
-        public void ValueChangingV(ReportRow a, ReportColumn b, ReportRecordItem c, ref object d, ref object e) {
+        public void ValueChangingV(ReportRow Row, ReportColumn Column, ReportRecordItem Item, ref object NewValue, ref object Cancel) {
             if (m_ValueChangingVDelegate != null) {
-                m_ValueChangingVDelegate(a, b, c, ref d, ref e);
+                m_ValueChangingVDelegate(Row, Column, Item, ref NewValue, ref Cancel);
             }
         }
 
@@ -289,57 +289,57 @@ namespace XtremeReportControl {
         /// Both the key code and the trailing flag can be changed by the handler; the middle short
         /// is passed by value and any change to it is lost.
         /// </summary>
-        public void PreviewKeyDown(ref short a, short b, ref bool c) {
+        public void PreviewKeyDown(ref short KeyCode, short Shift, ref bool Cancel) {
             if (m_PreviewKeyDownDelegate != null) {
-                m_PreviewKeyDownDelegate(ref a, b, ref c);
+                m_PreviewKeyDownDelegate(ref KeyCode, Shift, ref Cancel);
             }
         }
 
-        public void PreviewKeyDownV(ref object a, short b, ref object c) {
+        public void PreviewKeyDownV(ref object KeyCode, short Shift, ref object Cancel) {
             if (m_PreviewKeyDownVDelegate != null) {
-                m_PreviewKeyDownVDelegate(ref a, b, ref c);
+                m_PreviewKeyDownVDelegate(ref KeyCode, Shift, ref Cancel);
             }
         }
 
-        public void BeginDrag(ReportRecords a) {
+        public void BeginDrag(ReportRecords Records) {
             if (m_BeginDragDelegate != null) {
-                m_BeginDragDelegate(a);
+                m_BeginDragDelegate(Records);
             }
         }
 
-        public void DropRecords(ReportRecords a) {
+        public void DropRecords(ReportRecords Records) {
             if (m_DropRecordsDelegate != null) {
-                m_DropRecordsDelegate(a);
+                m_DropRecordsDelegate(Records);
             }
         }
 
-        public void EditCanceled(ReportRow a, ReportColumn b, ReportRecordItem c) {
+        public void EditCanceled(ReportRow Row, ReportColumn Column, ReportRecordItem Item) {
             if (m_EditCanceledDelegate != null) {
-                m_EditCanceledDelegate(a, b, c);
+                m_EditCanceledDelegate(Row, Column, Item);
             }
         }
 
-        public void HyperlinkClick(ReportRow a, ReportRecordItem b, int c) {
+        public void HyperlinkClick(ReportRow Row, ReportRecordItem Item, int HyperlinkIndex) {
             if (m_HyperlinkClickDelegate != null) {
-                m_HyperlinkClickDelegate(a, b, c);
+                m_HyperlinkClickDelegate(Row, Item, HyperlinkIndex);
             }
         }
 
-        public void DrawPreviewItem(ReportRow a, ReportRecordItem b, int c, int d, int e, int f, int g, ref bool h) {
+        public void DrawPreviewItem(ReportRow Row, ReportRecordItem Item, int hDC, int left, int top, int right, int bottom, ref bool DoDefault) {
             if (m_DrawPreviewItemDelegate != null) {
-                m_DrawPreviewItemDelegate(a, b, c, d, e, f, g, ref h);
+                m_DrawPreviewItemDelegate(Row, Item, hDC, left, top, right, bottom, ref DoDefault);
             }
         }
 
-        public void DrawPreviewItemV(ReportRow a, ReportRecordItem b, int c, int d, int e, int f, int g, ref object h) {
+        public void DrawPreviewItemV(ReportRow Row, ReportRecordItem Item, int hDC, int left, int top, int right, int bottom, ref object DoDefault) {
             if (m_DrawPreviewItemVDelegate != null) {
-                m_DrawPreviewItemVDelegate(a, b, c, d, e, f, g, ref h);
+                m_DrawPreviewItemVDelegate(Row, Item, hDC, left, top, right, bottom, ref DoDefault);
             }
         }
 
-        public void ConstraintSelecting(ReportRow a, ReportColumn b, ReportRecordItem c, ReportRecordItemConstraint d) {
+        public void ConstraintSelecting(ReportRow Row, ReportColumn Column, ReportRecordItem Item, ReportRecordItemConstraint Constraint) {
             if (m_ConstraintSelectingDelegate != null) {
-                m_ConstraintSelectingDelegate(a, b, c, d);
+                m_ConstraintSelectingDelegate(Row, Column, Item, Constraint);
             }
         }
 
@@ -347,36 +347,36 @@ namespace XtremeReportControl {
         /// The int passed by reference is the only output of a drag-over notification; the
         /// coordinates and shift state are read-only copies.
         /// </summary>
-        public void OLEDragOver(DataObject a, ref int b, short c, short d, int e, int f, short g) {
+        public void OLEDragOver(DataObject Data, ref int Effect, short Button, short Shift, int x, int y, short state) {
             if (m_OLEDragOverDelegate != null) {
-                m_OLEDragOverDelegate(a, ref b, c, d, e, f, g);
+                m_OLEDragOverDelegate(Data, ref Effect, Button, Shift, x, y, state);
             }
         }
 
         /// <summary>
         /// Same ref int output as the drag-over case, but without the trailing short argument.
         /// </summary>
-        public void OLEDragDrop(DataObject a, ref int b, short c, short d, int e, int f) {
+        public void OLEDragDrop(DataObject Data, ref int Effect, short Button, short Shift, int x, int y) {
             if (m_OLEDragDropDelegate != null) {
-                m_OLEDragDropDelegate(a, ref b, c, d, e, f);
+                m_OLEDragDropDelegate(Data, ref Effect, Button, Shift, x, y);
             }
         }
 
-        public void GetToolTipInfo(ReportToolTipInfo a) {
+        public void GetToolTipInfo(ReportToolTipInfo toolTipInfo) {
             if (m_GetToolTipInfoDelegate != null) {
-                m_GetToolTipInfoDelegate(a);
+                m_GetToolTipInfoDelegate(toolTipInfo);
             }
         }
 
-        public void RecordsDropped(ReportRecord a, ReportRecords b, bool c) {
+        public void RecordsDropped(ReportRecord TargetRecord, ReportRecords Records, bool Above) {
             if (m_RecordsDroppedDelegate != null) {
-                m_RecordsDroppedDelegate(a, b, c);
+                m_RecordsDroppedDelegate(TargetRecord, Records, Above);
             }
         }
 
-        public void DropRecordsEx(ReportRecord a, ReportRecords b, bool c) {
+        public void DropRecordsEx(ReportRecord TargetRecord, ReportRecords Records, bool Above) {
             if (m_DropRecordsExDelegate != null) {
-                m_DropRecordsExDelegate(a, b, c);
+                m_DropRecordsExDelegate(TargetRecord, Records, Above);
             }
         }
 
@@ -384,27 +384,27 @@ namespace XtremeReportControl {
         /// The ref bool lets a handler react before focus moves; without a handler the control's
         /// own value is returned.
         /// </summary>
-        public void FocusChanging(ReportRow a, ReportColumn b, ReportRecordItem c, ref bool d) {
+        public void FocusChanging(ReportRow NewRow, ReportColumn NewColumn, ReportRecordItem NewItem, ref bool Cancel) {
             if (m_FocusChangingDelegate != null) {
-                m_FocusChangingDelegate(a, b, c, ref d);
+                m_FocusChangingDelegate(NewRow, NewColumn, NewItem, ref Cancel);
             }
         }
 
-        public void FocusChangingV(ReportRow a, ReportColumn b, ReportRecordItem c, ref object d) {
+        public void FocusChangingV(ReportRow NewRow, ReportColumn NewColumn, ReportRecordItem NewItem, ref object Cancel) {
             if (m_FocusChangingVDelegate != null) {
-                m_FocusChangingVDelegate(a, b, c, ref d);
+                m_FocusChangingVDelegate(NewRow, NewColumn, NewItem, ref Cancel);
             }
         }
 
-        public void DragDropCompleted(ReportRecords a, int b) {
+        public void DragDropCompleted(ReportRecords Records, int dropEffect) {
             if (m_DragDropCompletedDelegate != null) {
-                m_DragDropCompletedDelegate(a, b);
+                m_DragDropCompletedDelegate(Records, dropEffect);
             }
         }
 
-        public void BeginEdit(ReportRow a, ReportColumn b, ReportRecordItem c) {
+        public void BeginEdit(ReportRow Row, ReportColumn Column, ReportRecordItem Item) {
             if (m_BeginEditDelegate != null) {
-                m_BeginEditDelegate(a, b, c);
+                m_BeginEditDelegate(Row, Column, Item);
             }
         }
 
@@ -412,15 +412,15 @@ namespace XtremeReportControl {
         /// The edited text is a ref string, so a handler can alter what is typed as well as change
         /// the flag.
         /// </summary>
-        public void InplaceEditChanging(ReportRow a, ReportColumn b, ReportRecordItem c, ref string d, ref bool e) {
+        public void InplaceEditChanging(ReportRow Row, ReportColumn Column, ReportRecordItem Item, ref string NewValue, ref bool Cancel) {
             if (m_InplaceEditChangingDelegate != null) {
-                m_InplaceEditChangingDelegate(a, b, c, ref d, ref e);
+                m_InplaceEditChangingDelegate(Row, Column, Item, ref NewValue, ref Cancel);
             }
         }
 
-        public void InplaceEditChangingV(ReportRow a, ReportColumn b, ReportRecordItem c, ref object d, ref object e) {
+        public void InplaceEditChangingV(ReportRow Row, ReportColumn Column, ReportRecordItem Item, ref object NewValue, ref object Cancel) {
             if (m_InplaceEditChangingVDelegate != null) {
-                m_InplaceEditChangingVDelegate(a, b, c, ref d, ref e);
+                m_InplaceEditChangingVDelegate(Row, Column, Item, ref NewValue, ref Cancel);
             }
         }
 
@@ -428,15 +428,15 @@ namespace XtremeReportControl {
         /// Works like the row measurement: the ref int carries the height back and is unchanged
         /// with no handler.
         /// </summary>
-        public void MeasurePreviewItem(ReportRow a, int b, int c, ref int d) {
+        public void MeasurePreviewItem(ReportRow Row, int hDC, int Width, ref int Height) {
             if (m_MeasurePreviewItemDelegate != null) {
-                m_MeasurePreviewItemDelegate(a, b, c, ref d);
+                m_MeasurePreviewItemDelegate(Row, hDC, Width, ref Height);
             }
         }
 
-        public void MeasurePreviewItemV(ReportRow a, int b, int c, ref object d) {
+        public void MeasurePreviewItemV(ReportRow Row, int hDC, int Width, ref object Height) {
             if (m_MeasurePreviewItemVDelegate != null) {
-                m_MeasurePreviewItemVDelegate(a, b, c, ref d);
+                m_MeasurePreviewItemVDelegate(Row, hDC, Width, ref Height);
             }
         }
 
@@ -444,15 +444,15 @@ namespace XtremeReportControl {
         /// Only notifies; nothing here is ref, so a handler cannot send a result back through this
         /// call.
         /// </summary>
-        public void DragOverRecords(ReportRecord a, ReportRecords b, bool c, int d, int e, int f) {
+        public void DragOverRecords(ReportRecord TargetRecord, ReportRecords Records, bool Above, int x, int y, int state) {
             if (m_DragOverRecordsDelegate != null) {
-                m_DragOverRecordsDelegate(a, b, c, d, e, f);
+                m_DragOverRecordsDelegate(TargetRecord, Records, Above, x, y, state);
             }
         }
 
-        public void ColumnWidthChanged(ReportColumn a, int b, int c) {
+        public void ColumnWidthChanged(ReportColumn Column, int PrevWidth, int NewWidth) {
             if (m_ColumnWidthChangedDelegate != null) {
-                m_ColumnWidthChangedDelegate(a, b, c);
+                m_ColumnWidthChangedDelegate(Column, PrevWidth, NewWidth);
             }
         }
 
@@ -462,21 +462,21 @@ namespace XtremeReportControl {
             }
         }
 
-        public void GroupOrderChangedEx(ReportColumn a, XTPReportColumnOrderChangedReason b) {
+        public void GroupOrderChangedEx(ReportColumn Column, XTPReportColumnOrderChangedReason Reason) {
             if (m_GroupOrderChangedExDelegate != null) {
-                m_GroupOrderChangedExDelegate(a, b);
+                m_GroupOrderChangedExDelegate(Column, Reason);
             }
         }
 
-        public void ItemButtonClick(ReportRow a, ReportRecordItem b, ReportItemControl c) {
+        public void ItemButtonClick(ReportRow Row, ReportRecordItem Item, ReportItemControl Button) {
             if (m_ItemButtonClickDelegate != null) {
-                m_ItemButtonClickDelegate(a, b, c);
+                m_ItemButtonClickDelegate(Row, Item, Button);
             }
         }
 
-        public void PlusMinusClick(ReportColumn a) {
+        public void PlusMinusClick(ReportColumn Column) {
             if (m_PlusMinusClickDelegate != null) {
-                m_PlusMinusClickDelegate(a);
+                m_PlusMinusClickDelegate(Column);
             }
         }
 
@@ -492,15 +492,15 @@ namespace XtremeReportControl {
             }
         }
 
-        public void MarkerChanged(TrackMarker a) {
+        public void MarkerChanged(TrackMarker Marker) {
             if (m_MarkerChangedDelegate != null) {
-                m_MarkerChangedDelegate(a);
+                m_MarkerChangedDelegate(Marker);
             }
         }
 
-        public void BlockChanged(TrackBlock a) {
+        public void BlockChanged(TrackBlock Block) {
             if (m_BlockChangedDelegate != null) {
-                m_BlockChangedDelegate(a);
+                m_BlockChangedDelegate(Block);
             }
         }
 
@@ -511,13 +511,13 @@ namespace XtremeReportControl {
         }
 
         /// <summary>
-        /// b, c and d are out parameters, as on the interface and the delegate, so an attached
+        /// Label, TickColor and TickLength are out parameters, as on the interface and the delegate, so an attached
         /// handler must assign all three. With no handler they go back empty (null, 0, 0).
         /// </summary>
-        public void TimeLineLabel(int a, out string b, out uint c, out int d) {
-            b = null; c = 0; d = 0;
+        public void TimeLineLabel(int Position, out string Label, out uint TickColor, out int TickLength) {
+            Label = null; TickColor = 0; TickLength = 0;
             if (m_TimeLineLabelDelegate != null) {
-                m_TimeLineLabelDelegate(a, out b, out c, out d);
+                m_TimeLineLabelDelegate(Position, out Label, out TickColor, out TickLength);
             }
         }
 
