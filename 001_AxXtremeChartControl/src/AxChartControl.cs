@@ -168,8 +168,7 @@ namespace AxXtremeChartControl
 		{
 			if(ocx == null) 
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HitTest", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			XtremeChartControl.ChartElement _retval = ocx.HitTest(x, y);
-			return _retval;
+			return ocx.HitTest(x, y);
 		}
 		public virtual void SaveAsImage(string fileName, int width, int height)
 		{
@@ -187,15 +186,13 @@ namespace AxXtremeChartControl
 		{
 			if(ocx == null) 
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreatePrintView", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			object _retval = ocx.CreatePrintView();
-			return _retval;
+			return ocx.CreatePrintView();
 		}
 		public virtual XtremeChartControl.ChartElement CreateElement(string className)
 		{
 			if(ocx == null) 
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateElement", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			XtremeChartControl.ChartElement _retval = ocx.CreateElement(className);
-			return _retval;
+			return ocx.CreateElement(className);
 		}
 		public virtual void AboutBox()
 		{
@@ -222,8 +219,7 @@ namespace AxXtremeChartControl
 		{
 			if(ocx == null) 
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintPreview", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			int _retval = ocx.PrintPreview();
-			return _retval;
+			return ocx.PrintPreview();
 		}
 
 		/// <summary>

@@ -14,8 +14,7 @@ namespace AxXtremeReportControl {
             // The path is not checked here. A missing or unreadable file shows up only in the bool
             // the control returns, or in whatever the control itself raises. transparency is
             // passed through with no range check.
-            bool retVal = this.ocx.SetWatermarkBitmapFromFile(path, transparency);
-            return retVal;
+            return this.ocx.SetWatermarkBitmapFromFile(path, transparency);
         }
 
         /// <summary>
@@ -92,8 +91,7 @@ namespace AxXtremeReportControl {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreatePrintView", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = this.ocx.CreatePrintView();
-            return retVal;
+            return this.ocx.CreatePrintView();
         }
 
         /// <summary>

@@ -856,36 +856,36 @@ namespace AxXtremeReportControl
                 // combined delegate, and publish it only if no other thread changed the field in
                 // the meantime. Delegates are immutable, so a lost race just retries with the
                 // newer value instead of dropping a subscription.
-                _DReportControlEvents_ColumnClickEventHandler eventHandler = columnClickHandler;
-                _DReportControlEvents_ColumnClickEventHandler eventHandlerT;
+                _DReportControlEvents_ColumnClickEventHandler oldvalue = columnClickHandler;
+                _DReportControlEvents_ColumnClickEventHandler handler;
                 do
                 {
-                    eventHandlerT = eventHandler;
+                    handler = oldvalue;
                     // Combine with a null snapshot yields just the new handler, so the first
                     // subscription needs no special case. Adding the same handler twice keeps both
                     // entries, and it then fires twice.
-                    _DReportControlEvents_ColumnClickEventHandler eventHandlerT2 = (_DReportControlEvents_ColumnClickEventHandler) System.Delegate.Combine(eventHandlerT, value);
+                    _DReportControlEvents_ColumnClickEventHandler newvalue = (_DReportControlEvents_ColumnClickEventHandler) System.Delegate.Combine(handler, value);
                     // CompareExchange returns the value the field held before the call. If that
                     // differs from the snapshot taken for this attempt, another add or remove
                     // happened concurrently, so the loop runs again from that returned value.
-                    eventHandler = System.Threading.Interlocked.CompareExchange<_DReportControlEvents_ColumnClickEventHandler>(ref columnClickHandler, eventHandlerT2, eventHandlerT);
-                } while (eventHandler != eventHandlerT);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DReportControlEvents_ColumnClickEventHandler>(ref columnClickHandler, newvalue, handler);
+                } while (oldvalue != handler);
             }
             remove
             {
                 // Unsubscribes with the same compare-and-swap retry used by add, so concurrent add
                 // and remove calls cannot overwrite each other's change.
-                _DReportControlEvents_ColumnClickEventHandler eventHandler = columnClickHandler;
-                _DReportControlEvents_ColumnClickEventHandler eventHandlerT;
+                _DReportControlEvents_ColumnClickEventHandler oldvalue = columnClickHandler;
+                _DReportControlEvents_ColumnClickEventHandler handler;
                 do
                 {
-                    eventHandlerT = eventHandler;
+                    handler = oldvalue;
                     // Remove drops only the last matching occurrence, and it returns the list
                     // unchanged when the handler is not present. Removing the only handler yields
                     // null, which leaves the event with no subscribers.
-                    _DReportControlEvents_ColumnClickEventHandler eventHandlerT2 = (_DReportControlEvents_ColumnClickEventHandler) System.Delegate.Remove(eventHandlerT, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<_DReportControlEvents_ColumnClickEventHandler>(ref columnClickHandler, eventHandlerT2, eventHandlerT);
-                } while (eventHandler != eventHandlerT);
+                    _DReportControlEvents_ColumnClickEventHandler newvalue = (_DReportControlEvents_ColumnClickEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DReportControlEvents_ColumnClickEventHandler>(ref columnClickHandler, newvalue, handler);
+                } while (oldvalue != handler);
            }
         }
     
@@ -896,32 +896,32 @@ namespace AxXtremeReportControl
                 // Same lock-free subscribe pattern as ColumnClick, but applied to the field for
                 // right-clicks on rows. Keep both events on this retry loop so that a subscription
                 // is never lost under contention.
-                _DReportControlEvents_RowRClickEventHandler eventHandler = rowRClickHandler;
-                _DReportControlEvents_RowRClickEventHandler eventHandlerT;
+                _DReportControlEvents_RowRClickEventHandler oldvalue = rowRClickHandler;
+                _DReportControlEvents_RowRClickEventHandler handler;
                 do
                 {
-                    eventHandlerT = eventHandler;
-                    _DReportControlEvents_RowRClickEventHandler eventHandlerT2 = (_DReportControlEvents_RowRClickEventHandler) System.Delegate.Combine(eventHandlerT, value);
+                    handler = oldvalue;
+                    _DReportControlEvents_RowRClickEventHandler newvalue = (_DReportControlEvents_RowRClickEventHandler) System.Delegate.Combine(handler, value);
                     // The loop ends only when the swap saw exactly the snapshot it combined from.
                     // That guarantees the published list includes every handler that was added
                     // concurrently.
-                    eventHandler = System.Threading.Interlocked.CompareExchange<_DReportControlEvents_RowRClickEventHandler>(ref rowRClickHandler, eventHandlerT2, eventHandlerT);
-                } while (eventHandler != eventHandlerT);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DReportControlEvents_RowRClickEventHandler>(ref rowRClickHandler, newvalue, handler);
+                } while (oldvalue != handler);
             }
             remove 
             {
                 // Lock-free unsubscribe for row right-clicks, mirroring the ColumnClick remove
                 // accessor.
-                _DReportControlEvents_RowRClickEventHandler eventHandler = rowRClickHandler;
-                _DReportControlEvents_RowRClickEventHandler eventHandlerT;
+                _DReportControlEvents_RowRClickEventHandler oldvalue = rowRClickHandler;
+                _DReportControlEvents_RowRClickEventHandler handler;
                 do
                 {
-                    eventHandlerT = eventHandler;
+                    handler = oldvalue;
                     // A missing handler leaves the list unchanged, so removing it is harmless.
                     // Removing the last handler stores null.
-                    _DReportControlEvents_RowRClickEventHandler eventHandlerT2 = (_DReportControlEvents_RowRClickEventHandler) System.Delegate.Remove(eventHandlerT, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<_DReportControlEvents_RowRClickEventHandler>(ref rowRClickHandler, eventHandlerT2, eventHandlerT);
-                } while (eventHandler != eventHandlerT);
+                    _DReportControlEvents_RowRClickEventHandler newvalue = (_DReportControlEvents_RowRClickEventHandler) System.Delegate.Remove(handler, value);
+                    oldvalue = System.Threading.Interlocked.CompareExchange<_DReportControlEvents_RowRClickEventHandler>(ref rowRClickHandler, newvalue, handler);
+                } while (oldvalue != handler);
            }
         }
     }

@@ -231,9 +231,7 @@ namespace AxXtremeMarkup
 
             // The print view comes back untyped, so callers must cast it to the interface they
             // expect.
-            object result = this.ocx.CreatePrintView();
-
-            return result;
+            return this.ocx.CreatePrintView();
         }
 
         /// <summary>
