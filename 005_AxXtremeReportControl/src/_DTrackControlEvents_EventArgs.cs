@@ -2,7 +2,7 @@ namespace AxXtremeReportControl {
     
     
     /// <summary>
-    /// The argument classes of AxTrackControl's events that AxInterop.XtremeReportControl.3.cs lacks,
+    /// The argument classes of AxTrackControl's events that AxTrackControl.RaiseMethodsAndEventArgs.cs lacks,
     /// in its style; those the report control shares carry the same fields as its own. For
     /// TimeLineLabel the constructor takes the position only: label, tickColor and tickLength are
     /// the handlers' answers, which the multicaster hands back to the control.
